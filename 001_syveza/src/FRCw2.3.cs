@@ -1,0 +1,316 @@
+using System;
+using System.Management;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace syveza
+{
+   public partial class FRCw2 : Form
+  {
+    public bool AImportarcomprov(string[] dataaimp)
+    {
+      try
+      {
+        string str1 = dataaimp[20];
+        string str2 = dataaimp[19];
+        string str3 = dataaimp[21];
+        this.Cotry1Conyuge2 = "";
+        if (this.Heading[28] == str3)
+        {
+          try
+          {
+            this.Cotry1Conyuge2 = "1";
+            this.textBox1.Text = this.Heading[28];
+            this.textBox18.Text = this.Heading[24];
+            this.textBox59.Text = this.Heading[23];
+            this.textBox39.Text = this.Heading[22];
+            this.textBox82.Text = this.Heading[9];
+            this.textBox58.Text = this.Heading[29];
+            this.textBox16.Text = this.Heading[4];
+            this.textBox17.Text = this.Heading[5];
+            this.textBox19.Text = this.Heading[76];
+            this.textBox52.Text = this.Heading[74];
+            this.textBox54.Text = this.Heading[6] + "-" + this.Heading[83];
+            this.textBox30.Text = this.Heading[40];
+            this.textBox64.Text = this.Heading[41];
+            this.textBox47.Text = this.Heading[42];
+          }
+          catch (Exception ex)
+          {
+            this.c.trampa(1, ex.Message);
+          }
+        }
+        if (this.Heading[46] == str3)
+        {
+          try
+          {
+            this.textBox1.Text = this.Heading[46];
+            this.textBox18.Text = this.Heading[43];
+            this.textBox59.Text = this.Heading[59];
+            this.textBox39.Text = this.Heading[44];
+            this.textBox58.Text = this.Heading[45];
+            this.textBox82.Text = this.Heading[9];
+            this.textBox16.Text = this.Heading[4];
+            this.textBox17.Text = this.Heading[5];
+            this.textBox19.Text = this.Heading[76];
+            this.textBox52.Text = this.Heading[74];
+            this.textBox54.Text = this.Heading[6] + "-" + this.Heading[83];
+            this.textBox30.Text = this.Heading[47];
+            this.textBox64.Text = this.Heading[48];
+            this.textBox47.Text = this.Heading[49];
+            this.Cotry1Conyuge2 = "2";
+          }
+          catch (Exception ex)
+          {
+            this.c.trampa(1, ex.Message);
+          }
+        }
+        bool flag1 = false;
+        bool flag2 = true;
+        for (int index = 0; index < this.cadenadinamica.Count; ++index)
+        {
+          if (this.dt.DSP == this.cadenadinamica[index].ToString())
+          {
+            int num = 0;
+            if (this.cadenadinamica[index + 38].ToString() == str1)
+              ++num;
+            if (this.cadenadinamica[index + 48].ToString() == str2)
+              ++num;
+            if (num == 2)
+              flag2 = false;
+          }
+        }
+        if (this.Cotry1Conyuge2 == "")
+          flag2 = false;
+        if (flag2)
+        {
+          this.numeroderecordActual = this.numero_maximo_derecord_mas_Uno().ToString();
+          this.cadenadinamica.Add((object) this.dt.DSP);
+          this.cadenadinamica.Add((object) this.textBox1.Text);
+          this.cadenadinamica.Add((object) dataaimp[34]);
+          this.cadenadinamica.Add((object) dataaimp[35]);
+          this.cadenadinamica.Add((object) dataaimp[36]);
+          this.cadenadinamica.Add((object) dataaimp[37]);
+          this.cadenadinamica.Add((object) dataaimp[39]);
+          this.cadenadinamica.Add((object) dataaimp[40]);
+          this.cadenadinamica.Add((object) dataaimp[41]);
+          this.cadenadinamica.Add((object) dataaimp[42]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[51]);
+          this.cadenadinamica.Add((object) dataaimp[53]);
+          this.cadenadinamica.Add((object) dataaimp[54]);
+          this.cadenadinamica.Add((object) dataaimp[55]);
+          this.cadenadinamica.Add((object) dataaimp[56]);
+          this.cadenadinamica.Add((object) this.textBox16.Text);
+          this.cadenadinamica.Add((object) this.textBox17.Text);
+          this.cadenadinamica.Add((object) this.textBox18.Text);
+          this.cadenadinamica.Add((object) this.textBox19.Text);
+          this.cadenadinamica.Add((object) dataaimp[46]);
+          this.cadenadinamica.Add((object) dataaimp[52]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[49]);
+          this.cadenadinamica.Add((object) dataaimp[11]);
+          this.cadenadinamica.Add((object) dataaimp[12]);
+          this.cadenadinamica.Add((object) dataaimp[13]);
+          this.cadenadinamica.Add((object) dataaimp[14]);
+          this.cadenadinamica.Add((object) dataaimp[23]);
+          this.cadenadinamica.Add((object) dataaimp[17]);
+          this.cadenadinamica.Add((object) this.textBox30.Text);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[22]);
+          this.cadenadinamica.Add((object) dataaimp[50]);
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[20]);
+          this.cadenadinamica.Add((object) this.textBox39.Text);
+          this.cadenadinamica.Add((object) this.numeroderecordActual);
+          this.cadenadinamica.Add((object) dataaimp[24]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[15]);
+          this.cadenadinamica.Add((object) dataaimp[16]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) this.textBox47.Text);
+          this.cadenadinamica.Add((object) dataaimp[19]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) this.textBox52.Text);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) this.textBox54.Text);
+          this.cadenadinamica.Add((object) this.Cotry1Conyuge2);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) this.textBox58.Text);
+          this.cadenadinamica.Add((object) this.textBox59.Text);
+          this.cadenadinamica.Add((object) "1");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) this.textBox64.Text);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[44]);
+          this.cadenadinamica.Add((object) dataaimp[43]);
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[45]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) "COMPROBANTE");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) this.textBox82.Text);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[47]);
+          this.cadenadinamica.Add((object) dataaimp[48]);
+          this.cadenadinamica.Add((object) "0");
+          if (dataaimp[33] == "1")
+            this.cadenadinamica.Add((object) "1");
+          else
+            this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[31]);
+          this.cadenadinamica.Add((object) dataaimp[32]);
+          if (dataaimp[30] == "1")
+            this.cadenadinamica.Add((object) "1");
+          else
+            this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) dataaimp[38]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) dataaimp[40]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) dataaimp[33]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "0");
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) dataaimp[0]);
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "");
+          this.cadenadinamica.Add((object) "0");
+          for (int index = 0; index < 100; ++index)
+            this.cadenadinamica.Add((object) "");
+          flag1 = true;
+        }
+        if (flag1)
+          this.guarda();
+        return flag1;
+      }
+      catch (ArgumentOutOfRangeException)
+      {
+        for (int index = 0; index < 121; ++index)
+          this.cadenadinamica.Add((object) "");
+        MessageBox.Show("Data no Importada exitosamente. trate de nuevo");
+        return false;
+      }
+      catch (Exception ex)
+      {
+        this.c.trampa(1, "forma generica guarda lista" + ex.Message);
+        MessageBox.Show("Data no creada exitosamente.");
+        return false;
+      }
+    }
+  }
+}
