@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms ;
 using System.Data.Odbc ;
 using System.Drawing;
-using Spire.Pdf;
 
 namespace syveza
 {

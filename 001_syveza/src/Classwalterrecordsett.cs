@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections;
-using Spire.Pdf.Exporting.XPS.Schema;
 
 namespace syveza
 {

@@ -12,10 +12,6 @@ using System.Security.Cryptography;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using System.Net.Mail;
-using Spire.Pdf;
-using Spire.Pdf.Graphics;
-using Spire.Pdf.General.Find;
-using Spire.Pdf.Fields;
 
 
 namespace syveza

@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic;
-using Spire.Pdf;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

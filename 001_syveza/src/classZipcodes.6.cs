@@ -6,7 +6,7 @@ namespace syveza
     /// Holds one part of a five-digit postal code table, written as exact string matches that map a
     /// code to a town name and a two-letter state abbreviation.
     /// </summary>
-    public class ClassZipcodes
+    public partial class ClassZipcodes
     {
         /// <summary>
         /// Writes the town to salida[0] and the state to salida[1] when zip matches, and returns

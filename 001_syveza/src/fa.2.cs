@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Management;
 using Microsoft.VisualBasic;
-using Spire.Pdf;
 namespace syveza
 {
     public partial class fa

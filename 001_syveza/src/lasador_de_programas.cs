@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms ;
 using System.Data.Odbc ;
 using System.Diagnostics;
-using Spire.Pdf;
 namespace syveza
 {
 	public class lasador_de_programas
