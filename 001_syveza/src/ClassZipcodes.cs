@@ -26,5 +26,27 @@ namespace syveza
         }
 
 
+        /// <summary>
+        /// Town and state of a ZIP code as {town, state}; {"", ""} when it is not listed. Spaces
+        /// and a ZIP+4 suffix are cut off before the lookup.
+        /// </summary>
+        public string[] metodo_que_traepuebloyestadoporzip(string zip)
+        {
+            string[] salida = new string[] { "", "" };
+            zip = (zip ?? "").Trim();
+            if (zip.Length > 5) { zip = zip.Substring(0, 5); }
+            salida = ajudante1(zip, salida);
+            salida = ajudante1a(zip, salida);
+            salida = ajudante1aa(zip, salida);
+            salida = ajudante2a(zip, salida);
+            salida = ajudante3(zip, salida);
+            salida = ajudante3a(zip, salida);
+            salida = ajudante4(zip, salida);
+            salida = ajudante4a(zip, salida);
+            salida = ajudante6a(zip, salida);
+            return salida;
+        }
+
+
     }
 }

@@ -76,60 +76,11 @@ namespace syveza
 		}
 
 		/// <summary>
-		/// Evaluates a flat chain of '+' and '-' terms left to right, e.g. "100+50-30" gives 120.
-		/// Every character other than '+' or '-' is kept in the current term and handed to
-		/// c.tranformacadealong. Any exception is routed to c.trampa and the field becomes "0".
+		/// Evaluates a flat chain of '+' and '-' terms through Cautom.sumadecelda.
 		/// </summary>
 		private string sumadecelda(string deentrada)
 		{
-			try
-			{
-				long ax=0;
-				long sx=0;
-				string cadena="";
-				bool ponersuma=true;
-				char[]kf=deentrada.ToCharArray();
-				for(int aq=0;aq<kf.Length;aq++)
-				{
-					if(kf[aq]!='+' && kf[aq]!='-')
-					{
-						cadena+=kf[aq].ToString();
-					}
-					
-					
-					if(kf[aq]=='+')
-					{
-						///suma
-						ax+=c.tranformacadealong(cadena);
-						ponersuma=true;
-						cadena="";
-					}
-					if(kf[aq]=='-')
-					{
-						//resta
-						sx-=c.tranformacadealong(cadena);
-						ponersuma=false;
-						cadena="";
-					}
-				
-				}
-				// sx collects the subtracted terms as a negative sum, so subtracting it here adds
-				// them back. For "100-30", sx is -30 and ax ends at 130, not 70.
-				ax-=sx;
-				// The last term has no operator after it, so it is applied here with the sign of
-				// the operator that came before it. A string with no operators is a single added
-				// term.
-				if(ponersuma){ax+=c.tranformacadealong(cadena);}
-				if(!ponersuma){ax-=c.tranformacadealong(cadena);}
-				// The total goes to c.FormatNumeroComayCent with 8 as its second argument. The
-				// field shows that formatted text, not the raw long.
-				return c.FormatNumeroComayCent(ax.ToString(),8);
-			}
-			catch (Exception f)
-			{
-				c.trampa(1,f.Message);
-				return "0";
-			}
+			return c.sumadecelda(deentrada);
 		}
 
 		private void textBox6_Leave(object sender, System.EventArgs e)

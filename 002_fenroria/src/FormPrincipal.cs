@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 using syveza;
 
 namespace fenroria
@@ -34,6 +35,28 @@ namespace fenroria
             this.Name = "FormPrincipal";
             this.Text = "PLANILLAS";
             this.WindowState = FormWindowState.Maximized;
+            this.Load += new EventHandler(this.FormPrincipal_Load);
+        }
+
+        private void FormPrincipal_Load(object sender, EventArgs e)
+        {
+            escogecliente(Interaction.InputBox("NUMERO DEL CLIENTE", "CLIENTE", ModuleEF.clienteauasarse));
+        }
+
+        /// <summary>
+        /// Makes the client the one in use and loads its heading from its Intro record.
+        /// </summary>
+        internal void escogecliente(string cliente)
+        {
+            ModuleEF.clienteauasarse = cliente.Trim();
+            ModuleEF.heading = new string[153];
+            for (int i = 0; i < ModuleEF.heading.Length; i++) { ModuleEF.heading[i] = ""; }
+            string[] intro = ModuleEF.cc.BinRecordLectorI(ModuleEF.clienteauasarse + ModuleEF.dt.Intro, ModuleEF.Servidor);
+            if (intro != null)
+            {
+                Array.Copy(intro, ModuleEF.heading, Math.Min(intro.Length, ModuleEF.heading.Length));
+            }
+            this.Text = "PLANILLAS - " + ModuleEF.clienteauasarse;
         }
 
         /// <summary>

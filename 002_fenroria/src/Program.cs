@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
+using System.Runtime.CompilerServices;
 using syveza;
+
+[assembly: InternalsVisibleTo("tests")]
 
 namespace fenroria
 {

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace tests
+{
+    /// <summary>
+    /// Runs an action that may open message boxes or modal dialogs, closing each one as it opens
+    /// and keeping the text it showed.
+    /// </summary>
+    public static class Dialogos
+    {
+        public static List<string> Cerrando(Action accion)
+        {
+            List<string> textos = new List<string>();
+            int abiertas = Application.OpenForms.Count;
+            Timer reloj = new Timer();
+            reloj.Interval = 50;
+            reloj.Tick += delegate
+            {
+                if (Application.OpenForms.Count <= abiertas) { return; }
+                Form f = Application.OpenForms[Application.OpenForms.Count - 1];
+                FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                textos.Add(texto != null ? (string)texto.GetValue(f) : f.Text);
+                f.Close();
+            };
+            reloj.Start();
+            try { accion(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+            return textos;
+        }
+    }
+}
