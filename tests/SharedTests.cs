@@ -128,3 +128,56 @@ namespace tests
         }
     }
 }
+
+namespace tests
+{
+    public class SharedRulesTests
+    {
+        [Fact]
+        public void Cantidad_en_palabras()
+        {
+            ClassNumeroaTexto t = new ClassNumeroaTexto();
+            Assert.Equal(" Trecientos Cuarenta Cinco y 50/100", t.convertEspa("345.50"));
+            Assert.Contains("Forty", t.convertIng("345"));
+            Assert.Equal("Maximum conversion limit is 5 digits", t.convertEspa("123456"));
+        }
+
+        [Fact]
+        public void Archivo_tab_se_lee_en_filas_con_marca()
+        {
+            string archivo = Path.GetTempFileName();
+            File.WriteAllText(archivo, "66-1234567\tPATRONO UNO\r\n66-7654321\tPATRONO DOS");
+            try
+            {
+                ClassCSVfiles csv = new ClassCSVfiles();
+                csv.leerArchiv0(archivo);
+                csv.tragaTab();
+                Assert.Equal(new[] { "se34txg", "66-1234567", "PATRONO UNO", "se34txg", "66-7654321", "PATRONO DOS" }, csv.HeadingMulti);
+            }
+            finally
+            {
+                File.Delete(archivo);
+            }
+        }
+
+        [Fact]
+        public void Codigo_de_error_de_hacienda_se_explica()
+        {
+            string conocido = (string)ModuleEF.codigoerr1("INVDDRTNO");
+            Assert.Contains("ruta del banco", conocido);
+            Assert.Equal("", ModuleEF.mensage4);
+            // An unknown code leaves the last explanation in place.
+            Assert.Equal(conocido, ModuleEF.codigoerr1("NOEXISTE"));
+        }
+
+        [Fact]
+        public void Edad_y_vencimiento_de_perdidas()
+        {
+            Classfechas1 f = new Classfechas1();
+            Assert.Equal("03/05/2022", f.calculadoraexpiracion("3/5/2010", "2022", true));
+            Assert.Equal("03/05/2025", f.calculadoraexpiracion("3/5/2015", "2022", true));
+            Assert.True(f.MENORRRDE17ANOS("01/15/2010", "2022"));
+            Assert.False(f.MENORRRDE17ANOS("01/15/2000", "2022"));
+        }
+    }
+}

@@ -29,7 +29,7 @@ namespace syveza
 				entrada=cau.quitarcentabos(entrada);
 
 				// i drives the branch choice and is checked against 5 as a digit count.
-				int i=cau.tranformacadeainte( entrada);
+				int i=entrada.Trim().Length;
 
 
 				int j=Convert.ToInt32(entrada.ToString());
