@@ -229,5 +229,10 @@ namespace syveza
         public string patrono { get { return "patrono.amf"; } }
         public string SetupyConfig { get { return "SetupyConfig.amf"; } }
         public string dataadicio { get { return "dataadicio.amf"; } }
+
+        // Records of AnejoEI's detail forms Detalle22, Detalle24 and Detalle28.
+        public string AnejDETA22 { get { return "AnejDETA22.amf"; } }
+        public string AnejDETA24 { get { return "AnejDETA24.amf"; } }
+        public string AnejDETA28 { get { return "AnejDETA28.amf"; } }
     }
 }

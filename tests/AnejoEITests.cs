@@ -1,0 +1,114 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using fenroria;
+using syveza;
+using Xunit;
+
+namespace tests
+{
+    public class AnejoEITests : IDisposable
+    {
+        readonly string servidor = Path.Combine(Path.GetTempPath(), "planillas-" + Guid.NewGuid().ToString("N"));
+        readonly Clasedata dt = new Clasedata();
+
+        public void Dispose()
+        {
+            if (Directory.Exists(servidor)) { Directory.Delete(servidor, true); }
+        }
+
+        AnejoEI abrir()
+        {
+            AnejoEI forma = new AnejoEI();
+            forma.Clientid = "C1";
+            forma.Servidor = servidor;
+            forma.Show();
+            return forma;
+        }
+
+        static void manejador(AnejoEI forma, string nombre)
+        {
+            typeof(AnejoEI).GetMethod(nombre, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(forma, new object[] { null, null });
+        }
+
+        [Fact]
+        public void Grabar_crea_el_record_y_se_lee_al_abrir_de_nuevo()
+        {
+            AnejoEI forma = abrir();
+            Assert.True(forma.button3.Visible);
+            forma.textBox24.Text = "1,500";
+            Assert.Equal(new[] { "Data creada exitosamente OK" }, Dialogos.Cerrando(() => forma.button2.PerformClick()));
+            Assert.True(forma.button1.Visible);
+            Assert.False(forma.button3.Visible);
+            forma.Close();
+
+            AnejoEI otra = abrir();
+            Assert.Equal("Pagina1", otra.comboBox1.Text);
+            Assert.Equal("1,500", otra.textBox24.Text);
+            otra.Close();
+        }
+
+        [Fact]
+        public void Al_cerrar_guarda_el_record_y_suma_las_nueve_columnas()
+        {
+            int[] columnas = { 14, 24, 41, 86, 87, 134, 135, 183, 184 };
+            string[] datos = new string[2 * 218];
+            for (int k = 0; k < datos.Length; k++) { datos[k] = ""; }
+            for (int r = 0; r < 2; r++)
+            {
+                datos[r * 218] = dt.DSP;
+                datos[r * 218 + 217] = (r + 1).ToString();
+                foreach (int col in columnas) { datos[r * 218 + col] = r == 0 ? "1,000" : "234"; }
+            }
+            new Cautom().GuardadatabinI(datos, "C1" + dt.formaEntidading, servidor);
+
+            AnejoEI forma = abrir();
+            forma.textBox24.Text = "2,000";
+            forma.Close();
+
+            Assert.Equal(new[] { "1,234", "2,234", "1,234", "1,234", "1,234", "1,234", "1,234", "1,234", "1,234" },
+                new ArraySegment<string>(forma.sumadetodoslosanejosaexpotrtar, 1, 9));
+            string[] guardado = new Cautom().BinRecordLectorI("C1" + dt.formaEntidading, servidor);
+            Assert.Equal(2 * 218 + 1, guardado.Length);
+            Assert.Equal("2,000", guardado[24]);
+            Assert.Equal("234", guardado[218 + 24]);
+        }
+
+        [Fact]
+        public void Detalle28_devuelve_el_total_de_la_linea_que_se_marca()
+        {
+            new Cautom().GuardadatabinI(new[] { "100", "50.40", "", "", "", "", "" }, "C11" + dt.AnejDETA28, servidor);
+            AnejoEI forma = abrir();
+
+            Dialogos.Cerrando(() => manejador(forma, "linkLabel1_LinkClicked"));
+            Dialogos.Cerrando(() => manejador(forma, "linkLabel7_LinkClicked"));
+
+            Assert.Equal("150.00", forma.textBox40.Text);
+            Assert.Equal("0.00", forma.textBox208.Text);
+            forma.Close();
+        }
+
+        [Fact]
+        public void El_menu_abre_el_anejo_del_cliente_en_uso()
+        {
+            ModuleEF.Servidor = servidor;
+            ModuleEF.clienteauasarse = "C1";
+            try
+            {
+                FormPrincipal principal = new FormPrincipal();
+                principal.menuAnejoEI.PerformClick();
+                AnejoEI forma = (AnejoEI)principal.MdiChildren[0];
+                Assert.Equal("C1", forma.Clientid);
+                Assert.Equal(servidor, forma.Servidor);
+                forma.Close();
+            }
+            finally
+            {
+                ModuleEF.Servidor = "";
+                ModuleEF.clienteauasarse = "";
+            }
+        }
+    }
+}
