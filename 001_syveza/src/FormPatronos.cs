@@ -320,15 +320,19 @@ namespace syveza
         {
         }
 
+        private bool limpiando;
+
         /// <summary>
         /// Cleans a cell right after it is edited. Columns 1 to 7 write the cleaned value back,
-        /// which raises this event again for the same cell. The second pass only stops changing the
-        /// value once cleaning an already cleaned value leaves it as it is. Column 0 is normalized
-        /// here but never written back, so the ID is normalized only when it is saved and when it
-        /// is compared. Header cells arrive with index -1 and are ignored.
+        /// which raises this event again for the same cell; limpiando ends that second pass at
+        /// once (Mono raises the event even for an equal value, so it would never stop). Column 0 is
+        /// normalized here but never written back, so the ID is normalized only when it is saved
+        /// and when it is compared. Header cells arrive with index -1 and are ignored.
         /// </summary>
         private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (limpiando) return;
+            limpiando = true;
             try
             {
                 Boolean okiss = true;
@@ -409,6 +413,7 @@ namespace syveza
                 }
             }
             catch { }
+            limpiando = false;
         }
 
         private void dataGridView1_CellValidated(object sender, DataGridViewCellEventArgs e)
@@ -439,8 +444,8 @@ namespace syveza
                     lectorarcha.tragaTab();
                     String[] grab = lectorarcha.HeadingMulti;
                     // Unused slots stay " " rather than null, so cells past the phone column show
-                    // a blank.
-                    String[] dataa = new String[150];
+                    // a blank. One slot a column: Mono's Rows.Add refuses more values than columns.
+                    String[] dataa = new String[dataGridView1.Columns.Count];
                     for (int iz = 0; iz < dataa.Length; iz++)
                         dataa[iz] = " ";
                     // The 40-token margin keeps the reads up to xx + 8 inside the array for every

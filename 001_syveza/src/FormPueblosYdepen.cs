@@ -319,9 +319,6 @@ namespace syveza
 
         private void comboBox5_TextChanged(object sender, EventArgs e)
         {
-            // Setting Text here raises TextChanged again. The second pass finds the text already
-            // empty and makes no further change, so the handler does not recurse endlessly.
-            comboBox5.Text = "";
         }
     }
 }

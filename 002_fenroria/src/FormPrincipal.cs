@@ -13,6 +13,10 @@ namespace fenroria
         private MainMenu mainMenu1;
         private MenuItem menuFormas;
         internal MenuItem menuFormesperar;
+        internal MenuItem menuFormPatronos;
+        internal MenuItem menuFormPueblosYdepen;
+        internal MenuItem menuFormTiposcontributibosPat;
+        internal MenuItem menuPreguntaDire;
 
         public FormPrincipal()
         {
@@ -24,10 +28,22 @@ namespace fenroria
             this.mainMenu1 = new MainMenu();
             this.menuFormas = new MenuItem();
             this.menuFormesperar = new MenuItem();
+            this.menuFormPatronos = new MenuItem();
+            this.menuFormPueblosYdepen = new MenuItem();
+            this.menuFormTiposcontributibosPat = new MenuItem();
+            this.menuPreguntaDire = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
+            this.menuFormPatronos.Text = "LISTADO DE PATRONOS";
+            this.menuFormPatronos.Click += new EventHandler(this.menuFormPatronos_Click);
+            this.menuFormPueblosYdepen.Text = "PUEBLOS";
+            this.menuFormPueblosYdepen.Click += new EventHandler(this.menuFormPueblosYdepen_Click);
+            this.menuFormTiposcontributibosPat.Text = "TIPOS CONTRIBUTIVOS";
+            this.menuFormTiposcontributibosPat.Click += new EventHandler(this.menuFormTiposcontributibosPat_Click);
+            this.menuPreguntaDire.Text = "DIRECCION";
+            this.menuPreguntaDire.Click += new EventHandler(this.menuPreguntaDire_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -72,6 +88,37 @@ namespace fenroria
         private void menuFormesperar_Click(object sender, EventArgs e)
         {
             abrir(new Formesperar());
+        }
+
+        private void menuFormPatronos_Click(object sender, EventArgs e)
+        {
+            FormPatronos forma = new FormPatronos();
+            forma.Servidor = ModuleEF.Servidor;
+            forma.Ano = ModuleEF.Ano;
+            abrir(forma);
+        }
+
+        private void menuFormPueblosYdepen_Click(object sender, EventArgs e)
+        {
+            abrir(new FormPueblosYdepen());
+        }
+
+        private void menuFormTiposcontributibosPat_Click(object sender, EventArgs e)
+        {
+            FormTiposcontributibosPat forma = new FormTiposcontributibosPat();
+            forma.Clientid = ModuleEF.clienteauasarse;
+            forma.Servidor = ModuleEF.Servidor;
+            abrir(forma);
+        }
+
+        /// <summary>
+        /// The address dialog lays itself out by its type, 1 to 12, asked for here.
+        /// </summary>
+        private void menuPreguntaDire_Click(object sender, EventArgs e)
+        {
+            preguntaDire forma = new preguntaDire();
+            forma.tipodirecionse = Interaction.InputBox("TIPO DE DIRECCION (1 A 12)", "DIRECCION", "1");
+            abrir(forma);
         }
     }
 }
