@@ -13,6 +13,7 @@ namespace fenroria
         private MainMenu mainMenu1;
         private MenuItem menuFormas;
         internal MenuItem menuFormesperar;
+        internal MenuItem menuFRCw2;
 
         public FormPrincipal()
         {
@@ -24,10 +25,13 @@ namespace fenroria
             this.mainMenu1 = new MainMenu();
             this.menuFormas = new MenuItem();
             this.menuFormesperar = new MenuItem();
+            this.menuFRCw2 = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFRCw2 });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
+            this.menuFRCw2.Text = "W2 / W2C / 1099-R";
+            this.menuFRCw2.Click += new EventHandler(this.menuFRCw2_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -72,6 +76,15 @@ namespace fenroria
         private void menuFormesperar_Click(object sender, EventArgs e)
         {
             abrir(new Formesperar());
+        }
+
+        private void menuFRCw2_Click(object sender, EventArgs e)
+        {
+            FRCw2 forma = new FRCw2();
+            forma.Clientid = ModuleEF.clienteauasarse;
+            forma.Servidor = ModuleEF.Servidor;
+            forma.Heading = ModuleEF.heading;
+            abrir(forma);
         }
     }
 }
