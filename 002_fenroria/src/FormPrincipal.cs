@@ -18,6 +18,7 @@ namespace fenroria
         internal MenuItem menuFormTiposcontributibosPat;
         internal MenuItem menuPreguntaDire;
         internal MenuItem menuAnejoEI;
+        internal MenuItem menuFRCw2;
 
         public FormPrincipal()
         {
@@ -34,8 +35,9 @@ namespace fenroria
             this.menuFormTiposcontributibosPat = new MenuItem();
             this.menuPreguntaDire = new MenuItem();
             this.menuAnejoEI = new MenuItem();
+            this.menuFRCw2 = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI, this.menuFRCw2 });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
             this.menuFormPatronos.Text = "LISTADO DE PATRONOS";
@@ -48,6 +50,8 @@ namespace fenroria
             this.menuPreguntaDire.Click += new EventHandler(this.menuPreguntaDire_Click);
             this.menuAnejoEI.Text = "ANEJO EI";
             this.menuAnejoEI.Click += new EventHandler(this.menuAnejoEI_Click);
+            this.menuFRCw2.Text = "W2 / W2C / 1099-R";
+            this.menuFRCw2.Click += new EventHandler(this.menuFRCw2_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -131,6 +135,15 @@ namespace fenroria
             forma.Clientid = ModuleEF.clienteauasarse;
             forma.Servidor = ModuleEF.Servidor;
             forma.Ano = ModuleEF.Ano;
+            abrir(forma);
+        }
+
+        private void menuFRCw2_Click(object sender, EventArgs e)
+        {
+            FRCw2 forma = new FRCw2();
+            forma.Clientid = ModuleEF.clienteauasarse;
+            forma.Servidor = ModuleEF.Servidor;
+            forma.Heading = ModuleEF.heading;
             abrir(forma);
         }
     }
