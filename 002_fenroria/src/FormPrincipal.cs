@@ -13,6 +13,7 @@ namespace fenroria
         private MainMenu mainMenu1;
         private MenuItem menuFormas;
         internal MenuItem menuFormesperar;
+        internal MenuItem menuFormadreesstandar;
 
         public FormPrincipal()
         {
@@ -24,10 +25,13 @@ namespace fenroria
             this.mainMenu1 = new MainMenu();
             this.menuFormas = new MenuItem();
             this.menuFormesperar = new MenuItem();
+            this.menuFormadreesstandar = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormadreesstandar });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
+            this.menuFormadreesstandar.Text = "ESTANDARIZACION DE DIRECCION";
+            this.menuFormadreesstandar.Click += new EventHandler(this.menuFormadreesstandar_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -72,6 +76,11 @@ namespace fenroria
         private void menuFormesperar_Click(object sender, EventArgs e)
         {
             abrir(new Formesperar());
+        }
+
+        private void menuFormadreesstandar_Click(object sender, EventArgs e)
+        {
+            abrir(new Formadreesstandar());
         }
     }
 }
