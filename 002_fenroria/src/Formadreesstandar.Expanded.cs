@@ -51,7 +51,7 @@ namespace fenroria
                 str6 = ModuleEF.heading[6];
                 str7 = ModuleEF.heading[0x53];
                 // Only the values are escaped. The tag markup goes into the query as written.
-                str = "https://secure.shippingapis.com/ShippingAPI.dll?API=Verify&XML=<AddressValidateRequest USERID=\"" + this.USPS_UserID + "\">";
+                str = fenroria.My.MySettings.Default.USPS_URL + "?API=Verify&XML=<AddressValidateRequest USERID=\"" + this.USPS_UserID + "\">";
                 str = str + "<Address ID=\"0\">";
                 str = str + "<Address1>" + EscapeRequestValue(str2) + "</Address1>";
                 str = str + "<Address2>" + EscapeRequestValue(str3) + "</Address2>";

@@ -22,5 +22,17 @@ namespace fenroria.My {
                 return defaultInstance;
             }
         }
+
+        /// <summary>
+        ///    The USPS Web Tools address (Verify) that Formadreesstandar asks.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://secure.shippingapis.com/ShippingAPI.dll")]
+        public string USPS_URL {
+            get {
+                return ((string)(this["USPS_URL"]));
+            }
+        }
     }
 }

@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using fenroria;
+using syveza;
+using Xunit;
+
+namespace tests
+{
+    public class EfileTests : IDisposable
+    {
+        readonly string servidor = Path.Combine(Path.GetTempPath(), "planillas-" + Guid.NewGuid().ToString("N"));
+        readonly string directorio = Environment.CurrentDirectory;
+        readonly Cautom c = new Cautom();
+        readonly Clasedata dt = new Clasedata();
+
+        public EfileTests()
+        {
+            Directory.CreateDirectory(servidor);
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = directorio;
+            ModuleEF.Servidor = "";
+            ModuleEF.clienteauasarse = "";
+            ModuleEF.Queacerdespues = 0;
+            fenroria.My.MySettings.Default.Reload();
+            if (Directory.Exists(servidor)) { Directory.Delete(servidor, true); }
+        }
+
+        static string[] Vacio(int n) { return Enumerable.Repeat("", n).ToArray(); }
+
+        static void Llama(object forma, string handler)
+        {
+            forma.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// A single taxpayer's heading with name, social security, birth date, address and phone.
+        /// </summary>
+        static string[] Encabezado()
+        {
+            string[] h = Vacio(251);
+            h[28] = "581-23-4567"; h[24] = "JUAN"; h[22] = "DEL PUEBLO"; h[4] = "CALLE LUNA 12";
+            h[7] = h[4]; h[76] = "SAN JUAN"; h[75] = "SAN JUAN"; h[74] = "PR"; h[6] = "00926";
+            h[3] = "00926"; h[14] = "2023"; h[15] = "2023"; h[40] = "15"; h[41] = "06"; h[42] = "1970";
+            h[25] = "787-555-0101"; h[201] = "1";
+            return h;
+        }
+
+        ClassXLM Planilla(string pin)
+        {
+            string[] cb = Vacio(60);
+            cb[1] = "1";
+            cb[32] = pin;
+            c.GuardadatabinI(Vacio(100), "C1" + dt.Forma1040, servidor);
+            c.GuardadatabinI(cb, "C1" + dt.Forma1040cb, servidor);
+            c.GuardadatabinI(Vacio(60), "C1" + dt.For1040hojatrab, servidor);
+            ClassXLM x = new ClassXLM();
+            x.Servidor = servidor;
+            x.TipopreparadorEsp1ind2 = "2";
+            x.IRSNumerodeControlNombre = "DELP";
+            return x;
+        }
+
+        static string Elemento(string archivo, string nombre)
+        {
+            XmlDocument d = new XmlDocument();
+            d.Load(archivo);
+            return d.GetElementsByTagName(nombre)[0].InnerText;
+        }
+
+        [Fact]
+        public void Planilla_1040SS_y_manifiesto_se_escriben_de_los_records()
+        {
+            ClassXLM x = Planilla("54321");
+            string planilla = Path.Combine(servidor, "1040ss.xml");
+            string manifiesto = Path.Combine(servidor, "manifest.xml");
+
+            Assert.True(x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023"));
+            Assert.Empty(x.listadeerrores);
+            Assert.Equal("581234567", Elemento(planilla, "PrimarySSN"));
+            Assert.Equal("54321", Elemento(planilla, "PrimarySignaturePIN"));
+            Assert.Equal("JUAN<DEL PUEBLO", Elemento(planilla, "NameLine1Txt"));
+
+            Assert.True(x.Guarda_Sumitionmanifest(manifiesto, Encabezado(), "C1", "574213", "S1", "2023"));
+            Assert.Equal("581234567", Elemento(manifiesto, "TIN"));
+            Assert.Equal("1040SS", Elemento(manifiesto, "FederalSubmissionTypeCd"));
+        }
+
+        [Fact]
+        public void Planilla_sin_PIN_o_sin_records_no_cualifica()
+        {
+            ClassXLM x = Planilla("");
+            string planilla = Path.Combine(servidor, "1040ss.xml");
+            Assert.False(x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023"));
+            Assert.Contains(" FALTA EL PIN DEL PRINCIPAL FIRMANTE EN LA FORMA 1040PR", x.listadeerrores.Cast<string>());
+            Assert.True(File.Exists(planilla));
+
+            x = Planilla("54321");
+            File.Delete(Path.Combine(servidor, "DATA", "C1" + dt.For1040hojatrab));
+            Assert.False(x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023"));
+            Assert.StartsWith("GENERAL XLM LINEA", x.listadeerrores.Cast<string>().Last(l => l.StartsWith("GENERAL")));
+        }
+
+        [Fact]
+        public void Esquema_acepta_la_planilla_y_rechaza_lo_que_no_declara()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            string valida = Path.Combine(servidor, "valida.xml");
+            using (XmlWriter w = XmlWriter.Create(valida))
+            {
+                w.WriteStartElement("Return", "http://suri.hacienda.pr.gov.IITPRM2023.schema");
+                new ClassXLMLARGA().statement25(w, "C1", servidor, "j", "1", "1", "541211", "100");
+                w.WriteEndElement();
+            }
+            Assert.Contains("Stm25_NAICS", File.ReadAllText(valida));
+            string invalida = Path.Combine(servidor, "invalida.xml");
+            File.WriteAllText(invalida, File.ReadAllText(valida).Replace("Statement25", "Statement99"));
+
+            Classxlvalidator v = new Classxlvalidator();
+            bool resultado = false;
+            List<string> dialogos = Dialogos.Cerrando(() => resultado = v.validarXlm(valida));
+            Assert.True(resultado);
+            Assert.Equal("", v.ErrorMessage);
+
+            dialogos.AddRange(Dialogos.Cerrando(() => resultado = v.validarXlm(invalida)));
+            Assert.False(resultado);
+            Assert.Contains("Statement99", v.ErrorMessage);
+            Assert.Empty(dialogos);
+            File.Delete("pruebaarchibo.txt");
+        }
+
+        [Fact]
+        public void Abrir_un_archivo_sin_programa_falla_callado()
+        {
+            string archivo = Path.Combine(servidor, "nota.txt");
+            File.WriteAllText(archivo, "x");
+            Stopwatch reloj = Stopwatch.StartNew();
+            List<string> dialogos = Dialogos.Cerrando(() => new lasador_de_programas(archivo).Launch());
+            Assert.Empty(dialogos);
+            Assert.True(reloj.ElapsedMilliseconds < 5000);
+        }
+
+        ClassIRSCHECK Chequeo(string efin, string ptin)
+        {
+            FormContador contador = new FormContador();
+            contador.Servidor = servidor;
+            contador.textBox1.Text = "ANA";
+            contador.textBox6.Text = "RIVERA";
+            contador.textBox12.Text = "2201";
+            contador.textBox44.Text = efin;
+            contador.textBox18.Text = ptin;
+            Llama(contador, "button1_Click");
+            ClassIRSCHECK chequeo = new ClassIRSCHECK(servidor, "C1", Encabezado());
+            chequeo.ESpecialista = "1";
+            chequeo.Ano = "2023";
+            chequeo.Vercionedicion = "EDICION 2023";
+            return chequeo;
+        }
+
+        [Fact]
+        public void Cualifica_con_el_contador_completo_y_no_sin_EFIN_ni_PTIN()
+        {
+            string[] condicion;
+            Assert.True(Chequeo("574213", "P01928374").CualificaIrs(out condicion));
+            Assert.Equal("EDICION 2023", condicion[1]);
+
+            Assert.False(Chequeo("", "").CualificaIrs(out condicion));
+            Assert.Contains("Deberá entrar el EFIN del especialista en la pantalla del Contador para poder ", condicion);
+            Assert.Contains("Deberá entrar el PTIN del especialista en la pantalla del Contador para poder ", condicion);
+        }
+
+        /// <summary>
+        /// Starts the USPS stand-in of stubs/ on a free port and points the setting at it.
+        /// </summary>
+        static Process Correo()
+        {
+            TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
+            libre.Start();
+            int puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
+            libre.Stop();
+            string guion = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/usps_verify.py"));
+            ProcessStartInfo inicio = new ProcessStartInfo("python3", "\"" + guion + "\" " + puerto);
+            inicio.UseShellExecute = false;
+            inicio.RedirectStandardOutput = true;
+            Process servidorCorreo = Process.Start(inicio);
+            Assert.StartsWith("listening", servidorCorreo.StandardOutput.ReadLine());
+            fenroria.My.MySettings.Default["USPS_URL"] = "http://127.0.0.1:" + puerto + "/ShippingAPI.dll";
+            return servidorCorreo;
+        }
+
+        /// <summary>
+        /// The main window shown (closing the client number box it asks first), then the client.
+        /// </summary>
+        FormPrincipal Principal(string linea1, string zip)
+        {
+            FormPrincipal principal = new FormPrincipal();
+            Assert.Equal(new[] { "CLIENTE" }, Dialogos.Cerrando(() => principal.Show()));
+            Cliente(linea1, zip);
+            return principal;
+        }
+
+        void Cliente(string linea1, string zip)
+        {
+            Environment.CurrentDirectory = servidor;
+            ModuleEF.Servidor = servidor;
+            ModuleEF.clienteauasarse = "C1";
+            ModuleEF.heading = Vacio(153);
+            ModuleEF.heading[4] = linea1;
+            ModuleEF.heading[5] = "apartamento 3";
+            ModuleEF.heading[76] = "san juan";
+            ModuleEF.heading[74] = "pr";
+            ModuleEF.heading[6] = zip;
+            ModuleEF.heading[83] = "1234";
+            ModuleEF.heading[28] = "581-23-4567";
+        }
+
+        [Fact]
+        public void Direccion_estandarizada_por_el_correo_se_guarda_en_Intro()
+        {
+            Process correo = Correo();
+            try
+            {
+                FormPrincipal principal = Principal("calle luna 12, urbanización las flores", "00926");
+                Formadreesstandar forma = null;
+                List<string> dialogos = Dialogos.Cerrando(() =>
+                {
+                    Llama(principal, "menuFormadreesstandar_Click");
+                    forma = (Formadreesstandar)principal.MdiChildren.Single();
+                });
+                Assert.Empty(dialogos);
+                Assert.Equal("CALLE LUNA 12 URB LAS FLORES", forma.Controls["TextBox4"].Text);
+                Assert.Equal("SAN JUAN PR 00926 1234", forma.Controls["TextBox2"].Text);
+
+                forma.Button2.PerformClick();
+                string[] intro = c.BinRecordLectorI("C1" + dt.Intro, servidor);
+                Assert.Equal("CALLE LUNA 12 URB LAS FLORES", intro[4]);
+                Assert.Equal("APT 3", intro[5]);
+                Assert.Equal("SAN JUAN", intro[76]);
+                Assert.Equal("581-23-4567", intro[28]);
+                Assert.IsType<Efile1>(principal.MdiChildren.Single());
+                principal.Close();
+            }
+            finally
+            {
+                correo.Kill();
+                correo.WaitForExit();
+            }
+        }
+
+        [Fact]
+        public void Direccion_sin_servicio_o_sin_ZIP_no_se_guarda()
+        {
+            Process correo = Correo();
+            Formadreesstandar forma = new Formadreesstandar();
+            try
+            {
+                Cliente("calle luna 12", "");
+                Dialogos.Cerrando(() => forma.Show());
+                Assert.Equal("Address Not Found.", forma.Controls["TextBox3"].Text.Trim());
+            }
+            finally
+            {
+                correo.Kill();
+                correo.WaitForExit();
+            }
+
+            FormPrincipal principal = Principal("calle luna 12", "00926");
+            ModuleEF.Queacerdespues = 14;
+            ModuleEF.datasalidasyactivadoLth = false;
+            Dialogos.Cerrando(() => Llama(principal, "menuFormadreesstandar_Click"));
+            forma = (Formadreesstandar)principal.MdiChildren.Single();
+            Assert.Equal("ERROR DE CONECTIVIDAD", forma.Controls["TextBox4"].Text);
+            forma.Button2.PerformClick();
+            Assert.Null(c.BinRecordLectorI("C1" + dt.Intro, servidor));
+            Assert.IsType<Formavisoa>(principal.MdiChildren.Single());
+            principal.Close();
+        }
+
+        [Fact]
+        public void Acceso_directo_se_escribe_con_su_destino()
+        {
+            Environment.CurrentDirectory = servidor;
+            List<string> dialogos = Dialogos.Cerrando(() => Moduleshortcut.creashortc("1"));
+            Assert.Empty(dialogos);
+            Assert.Contains("TargetPath=TextBox3.Text", File.ReadAllText(Path.Combine(servidor, "TextBox2.TextTextBox1.Text")));
+        }
+    }
+}
