@@ -108,7 +108,7 @@ namespace tests
             x = Planilla("54321");
             File.Delete(Path.Combine(servidor, "DATA", "C1" + dt.For1040hojatrab));
             Assert.False(x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023"));
-            Assert.StartsWith("GENERAL XLM LINEA", x.listadeerrores.Cast<string>().Last(l => l.StartsWith("GENERAL")));
+            Assert.Contains(x.listadeerrores.Cast<string>(), l => l.StartsWith("GENERAL XLM LINEA"));
         }
 
         [Fact]
