@@ -19,6 +19,7 @@ namespace fenroria
         internal MenuItem menuPreguntaDire;
         internal MenuItem menuAnejoEI;
         internal MenuItem menuFRCw2;
+        internal MenuItem menuFormadreesstandar;
 
         public FormPrincipal()
         {
@@ -36,8 +37,9 @@ namespace fenroria
             this.menuPreguntaDire = new MenuItem();
             this.menuAnejoEI = new MenuItem();
             this.menuFRCw2 = new MenuItem();
+            this.menuFormadreesstandar = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI, this.menuFRCw2 });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI, this.menuFRCw2, this.menuFormadreesstandar });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
             this.menuFormPatronos.Text = "LISTADO DE PATRONOS";
@@ -52,6 +54,8 @@ namespace fenroria
             this.menuAnejoEI.Click += new EventHandler(this.menuAnejoEI_Click);
             this.menuFRCw2.Text = "W2 / W2C / 1099-R";
             this.menuFRCw2.Click += new EventHandler(this.menuFRCw2_Click);
+            this.menuFormadreesstandar.Text = "ESTANDARIZACION DE DIRECCION";
+            this.menuFormadreesstandar.Click += new EventHandler(this.menuFormadreesstandar_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -145,6 +149,11 @@ namespace fenroria
             forma.Servidor = ModuleEF.Servidor;
             forma.Heading = ModuleEF.heading;
             abrir(forma);
+        }
+
+        private void menuFormadreesstandar_Click(object sender, EventArgs e)
+        {
+            abrir(new Formadreesstandar());
         }
     }
 }
