@@ -229,5 +229,12 @@ namespace syveza
         public string patrono { get { return "patrono.amf"; } }
         public string SetupyConfig { get { return "SetupyConfig.amf"; } }
         public string dataadicio { get { return "dataadicio.amf"; } }
+
+        // Client records of the sub-forms of fa.
+        public string AnejoAA { get { return "AnejoAA.amf"; } }
+        public string Form4807a { get { return "Form4807a.amf"; } }
+        public string Form1098 { get { return "Form1098.amf"; } }
+        public string Form4806F { get { return "Form4806F.amf"; } }
+        public string Plammedicoalto { get { return "Plammedicoalto.amf"; } }
     }
 }
