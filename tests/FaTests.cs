@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using syveza;
+using Xunit;
+
+namespace tests
+{
+    public class FaTests : IDisposable
+    {
+        readonly string servidor = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        readonly Cautom c = new Cautom();
+        readonly Clasedata dt = new Clasedata();
+        readonly List<Form> abiertas = new List<Form>();
+
+        public void Dispose()
+        {
+            foreach (Form f in abiertas) { f.Dispose(); }
+            if (Directory.Exists(servidor)) { Directory.Delete(servidor, true); }
+        }
+
+        fa Abre()
+        {
+            fa f = new fa();
+            f.Clientid = "C9";
+            f.Servidor = servidor;
+            f.Ano = "2022";
+            f.Heading = new string[153];
+            for (int i = 0; i < 153; i++) { f.Heading[i] = ""; }
+            // Born in 1980: under 65 and 75.
+            f.Heading[40] = "15";
+            f.Heading[41] = "6";
+            f.Heading[42] = "1980";
+            f.IngresobrutoajustadoContryb = "20000";
+            abiertas.Add(f);
+            Assert.Contains(Dialogos.Cerrando(() => f.Show()), t => t.Contains("INTERESES HIPOTECARIOS"));
+            return f;
+        }
+
+        static void Llama(fa f, string manejador, object sender, EventArgs e)
+        {
+            typeof(fa).GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { sender, e });
+        }
+
+        static List<string> Pulsa(Button b)
+        {
+            return Dialogos.Cerrando(() => b.PerformClick());
+        }
+
+        [Fact]
+        public void Anejo_A_se_guarda_cifrado_al_cerrar_y_se_carga_de_nuevo()
+        {
+            fa f = Abre();
+            f.textBox15.Text = "BANCO POPULAR";
+            f.textBox29.Text = "1,200.00";
+            f.checkBox18.Checked = true;
+            Dialogos.Cerrando(() => f.Close());
+
+            string crudo = File.ReadAllText(Path.Combine(servidor, "DATA", "C9" + dt.AnejA));
+            Assert.DoesNotContain("BANCO", crudo);
+            fa g = Abre();
+            Assert.Equal("BANCO POPULAR", g.textBox15.Text);
+            Assert.Equal("1,200.00", g.textBox29.Text);
+            Assert.True(g.checkBox18.Checked);
+        }
+
+        [Fact]
+        public void Cuenta_educativa_se_anade_y_rechaza_sin_nombre_y_pasadas_5()
+        {
+            fa f = Abre();
+            for (int i = 0; i < 5; i++)
+            {
+                f.checkBox20.Checked = true;
+                f.textBox33.Text = "COLEGIO";
+                f.textBox34.Text = "77889" + i;
+                f.textBox35.Text = "66000000" + i;
+                f.textBox36.Text = "500";
+                Assert.Empty(Pulsa(f.button4));
+            }
+            Assert.Equal(5, f.listView1.Items.Count);
+            Assert.Equal("CONT", f.listView1.Items[0].Text);
+            Assert.Equal("66-0000000", f.listView1.Items[0].SubItems[3].Text);
+            Assert.Equal("2,500.00", f.textBox41.Text);
+
+            f.checkBox20.Checked = true;
+            f.textBox33.Text = "";
+            f.textBox34.Text = "778899";
+            f.textBox35.Text = "660000009";
+            f.textBox36.Text = "500";
+            List<string> textos = Pulsa(f.button4);
+            Assert.Contains("Nombre patrono Falta", textos);
+            Assert.Contains("Maximo de dependientes Para efile", textos);
+            Assert.Equal(5, f.listView1.Items.Count);
+        }
+
+        [Fact]
+        public void Cuenta_de_retiro_se_anade_con_su_tope_y_rechaza_sin_institucion()
+        {
+            fa f = Abre();
+            f.checkBox161.Checked = true;
+            f.textBox45.Text = "BANCO";
+            f.textBox46.Text = "55555";
+            f.textBox47.Text = "660000002";
+            f.textBox48.Text = "7000";
+            Assert.Empty(Pulsa(f.button5));
+            Assert.Equal(1, f.listView2.Items.Count);
+            Assert.Equal("5000", f.listView2.Items[0].SubItems[4].Text);
+            Assert.Equal("5,000.00", f.textBox57.Text);
+
+            f.checkBox161.Checked = true;
+            f.textBox45.Text = "";
+            f.textBox46.Text = "55556";
+            f.textBox47.Text = "660000003";
+            f.textBox48.Text = "100";
+            Assert.Contains(" Falta INSTITUCION FINANCIERA", Pulsa(f.button5));
+            Assert.Equal(1, f.listView2.Items.Count);
+        }
+
+        [Fact]
+        public void Calculo_automatico_se_apaga_y_se_enciende()
+        {
+            fa f = Abre();
+            f.textBox6.Text = "";
+            Llama(f, "textBox3_Enter", f.textBox3, EventArgs.Empty);
+            Assert.Equal("0.00", f.textBox30.Text);
+
+            Assert.Equal(new[] { "Auto Calc Off" }, Pulsa(f.button1));
+            f.textBox6.Text = "100";
+            Llama(f, "textBox3_Enter", f.textBox3, EventArgs.Empty);
+            Assert.Equal("0.00", f.textBox30.Text);
+
+            Assert.Equal(new[] { "Auto Calc On" }, Pulsa(f.button1));
+            Assert.Equal("100.00", f.textBox30.Text);
+        }
+
+        [Fact]
+        public void Lineas_se_traen_de_lo_guardado_en_AnejoAA_y_480_7A()
+        {
+            string[] aa = new string[18];
+            aa[1] = "300";
+            aa[2] = "200";
+            aa[13] = "75";
+            c.GuardadatabinI(aa, "C9" + dt.AnejoAA, servidor);
+            string[] hipo = new string[23];
+            hipo[1] = "BANCO HIPOTECARIO";
+            hipo[6] = "1,000.00";
+            c.GuardadatabinI(hipo, "C9" + dt.Form4807a, servidor);
+
+            fa f = Abre();
+            Assert.Equal("500.00", f.textBox26.Text);
+            Assert.Equal("75.00", f.textBox27.Text);
+            Assert.Equal("BANCO HIPOTECARIO", f.textBox1.Text);
+            Assert.Equal("1,000.00", f.textBox6.Text);
+        }
+
+        [Fact]
+        public void Datos_del_ano_anterior_se_importan()
+        {
+            string anterior = Path.Combine(servidor, "anterior");
+            string[] pasado = new string[250];
+            pasado[33] = "COLEGIO";
+            pasado[45] = "BANCO";
+            c.encripta = true;
+            c.GuardadatabinI(pasado, "C9" + dt.AnejA, anterior);
+            c.encripta = false;
+            fa f = Abre();
+
+            // Each folder dialog opens on the last year's folder and is accepted.
+            Timer reloj = new Timer();
+            reloj.Interval = 50;
+            reloj.Tick += delegate
+            {
+                Form d = Application.OpenForms[Application.OpenForms.Count - 1];
+                FieldInfo dueno = d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (dueno == null) { return; }
+                ((FolderBrowserDialog)dueno.GetValue(d)).SelectedPath = anterior;
+                d.DialogResult = DialogResult.OK;
+            };
+            reloj.Start();
+            List<string> textos;
+            try { textos = Dialogos.Cerrando(() => Llama(f, "linkLabel17_LinkClicked", f.linkLabel17, new LinkLabelLinkClickedEventArgs(null))); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+            Assert.DoesNotContain("Error no hay data", textos);
+            Assert.Equal("COLEGIO", f.textBox33.Text);
+            Assert.Equal("BANCO", f.textBox45.Text);
+        }
+    }
+}
