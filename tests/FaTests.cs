@@ -45,6 +45,16 @@ namespace tests
                 .Invoke(f, new object[] { sender, e });
         }
 
+        /// <summary>
+        /// Checks who the row is for, fills the four entry boxes and presses the add button.
+        /// </summary>
+        static List<string> Anade(CheckBox quien, TextBox[] cajas, Button boton, params string[] valores)
+        {
+            quien.Checked = true;
+            for (int i = 0; i < cajas.Length; i++) { cajas[i].Text = valores[i]; }
+            return Pulsa(boton);
+        }
+
         static List<string> Pulsa(Button b)
         {
             return Dialogos.Cerrando(() => b.PerformClick());
@@ -71,26 +81,17 @@ namespace tests
         public void Cuenta_educativa_se_anade_y_rechaza_sin_nombre_y_pasadas_5()
         {
             fa f = Abre();
+            TextBox[] educativa = { f.textBox33, f.textBox34, f.textBox35, f.textBox36 };
             for (int i = 0; i < 5; i++)
             {
-                f.checkBox20.Checked = true;
-                f.textBox33.Text = "COLEGIO";
-                f.textBox34.Text = "77889" + i;
-                f.textBox35.Text = "66000000" + i;
-                f.textBox36.Text = "500";
-                Assert.Empty(Pulsa(f.button4));
+                Assert.Empty(Anade(f.checkBox20, educativa, f.button4, "COLEGIO", "77889" + i, "66000000" + i, "500"));
             }
             Assert.Equal(5, f.listView1.Items.Count);
             Assert.Equal("CONT", f.listView1.Items[0].Text);
             Assert.Equal("66-0000000", f.listView1.Items[0].SubItems[3].Text);
             Assert.Equal("2,500.00", f.textBox41.Text);
 
-            f.checkBox20.Checked = true;
-            f.textBox33.Text = "";
-            f.textBox34.Text = "778899";
-            f.textBox35.Text = "660000009";
-            f.textBox36.Text = "500";
-            List<string> textos = Pulsa(f.button4);
+            List<string> textos = Anade(f.checkBox20, educativa, f.button4, "", "778899", "660000009", "500");
             Assert.Contains("Nombre patrono Falta", textos);
             Assert.Contains("Maximo de dependientes Para efile", textos);
             Assert.Equal(5, f.listView1.Items.Count);
@@ -100,22 +101,13 @@ namespace tests
         public void Cuenta_de_retiro_se_anade_con_su_tope_y_rechaza_sin_institucion()
         {
             fa f = Abre();
-            f.checkBox161.Checked = true;
-            f.textBox45.Text = "BANCO";
-            f.textBox46.Text = "55555";
-            f.textBox47.Text = "660000002";
-            f.textBox48.Text = "7000";
-            Assert.Empty(Pulsa(f.button5));
+            TextBox[] retiro = { f.textBox45, f.textBox46, f.textBox47, f.textBox48 };
+            Assert.Empty(Anade(f.checkBox161, retiro, f.button5, "BANCO", "55555", "660000002", "7000"));
             Assert.Equal(1, f.listView2.Items.Count);
             Assert.Equal("5000", f.listView2.Items[0].SubItems[4].Text);
             Assert.Equal("5,000.00", f.textBox57.Text);
 
-            f.checkBox161.Checked = true;
-            f.textBox45.Text = "";
-            f.textBox46.Text = "55556";
-            f.textBox47.Text = "660000003";
-            f.textBox48.Text = "100";
-            Assert.Contains(" Falta INSTITUCION FINANCIERA", Pulsa(f.button5));
+            Assert.Contains(" Falta INSTITUCION FINANCIERA", Anade(f.checkBox161, retiro, f.button5, "", "55556", "660000003", "100"));
             Assert.Equal(1, f.listView2.Items.Count);
         }
 

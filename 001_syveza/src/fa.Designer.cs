@@ -83,7 +83,11 @@ namespace syveza
 		}
 
 		/// <summary>
-		/// Every control the code of fa uses, in plain columns: each box beside its caption.
+		/// Every control the code of fa uses, in plain columns: each box beside its caption. Handlers are
+		/// wired by what their bodies do: checkBox1/2/3/14/15/16_CheckedChanged keep checkBox161-166
+		/// paired, checkBox12/13_CheckedChanged recalculate for checkBox168/169, textBox3_Enter serves the
+		/// boxes entrada colours, and textBox39_Leave / textBox49_Leave the boxes salir reacts to that
+		/// have no Leave handler of their own.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -393,7 +397,6 @@ namespace syveza
 			this.textBox17.Location = new System.Drawing.Point(228, 656);
 			this.textBox17.Name = "textBox17";
 			this.textBox17.Size = new System.Drawing.Size(180, 20);
-			// textBox39_Leave: wired by what its body does
 			this.textBox17.Leave += new System.EventHandler(this.textBox39_Leave);
 			this.textBox17.TextChanged += new System.EventHandler(this.textBox17_TextChanged);
 			// 
@@ -402,9 +405,7 @@ namespace syveza
 			this.textBox18.Location = new System.Drawing.Point(228, 680);
 			this.textBox18.Name = "textBox18";
 			this.textBox18.Size = new System.Drawing.Size(180, 20);
-			// textBox39_Leave: wired by what its body does
 			this.textBox18.Leave += new System.EventHandler(this.textBox39_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox18.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox19
@@ -415,7 +416,7 @@ namespace syveza
 			// 
 			// textBox20
 			// 
-			this.textBox20.Location = new System.Drawing.Point(1108, 1072);
+			this.textBox20.Location = new System.Drawing.Point(1108, 1088);
 			this.textBox20.Name = "textBox20";
 			this.textBox20.Size = new System.Drawing.Size(180, 20);
 			// 
@@ -427,14 +428,14 @@ namespace syveza
 			// 
 			// textBox22
 			// 
-			this.textBox22.Location = new System.Drawing.Point(1108, 1096);
+			this.textBox22.Location = new System.Drawing.Point(1108, 1112);
 			this.textBox22.Name = "textBox22";
 			this.textBox22.Size = new System.Drawing.Size(180, 20);
 			this.textBox22.Leave += new System.EventHandler(this.textBox22_Leave);
 			// 
 			// textBox23
 			// 
-			this.textBox23.Location = new System.Drawing.Point(1108, 1120);
+			this.textBox23.Location = new System.Drawing.Point(1108, 1136);
 			this.textBox23.Name = "textBox23";
 			this.textBox23.Size = new System.Drawing.Size(180, 20);
 			// 
@@ -450,9 +451,7 @@ namespace syveza
 			this.textBox25.Location = new System.Drawing.Point(668, 232);
 			this.textBox25.Name = "textBox25";
 			this.textBox25.Size = new System.Drawing.Size(180, 20);
-			// textBox39_Leave: wired by what its body does
 			this.textBox25.Leave += new System.EventHandler(this.textBox39_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox25.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox26
@@ -475,14 +474,12 @@ namespace syveza
 			this.textBox28.Location = new System.Drawing.Point(668, 304);
 			this.textBox28.Name = "textBox28";
 			this.textBox28.Size = new System.Drawing.Size(180, 20);
-			// textBox39_Leave: wired by what its body does
 			this.textBox28.Leave += new System.EventHandler(this.textBox39_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox28.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox29
 			// 
-			this.textBox29.Location = new System.Drawing.Point(1108, 1144);
+			this.textBox29.Location = new System.Drawing.Point(1108, 1160);
 			this.textBox29.Name = "textBox29";
 			this.textBox29.Size = new System.Drawing.Size(180, 20);
 			this.textBox29.TextChanged += new System.EventHandler(this.textBox29_TextChanged);
@@ -505,7 +502,6 @@ namespace syveza
 			this.textBox33.Name = "textBox33";
 			this.textBox33.Size = new System.Drawing.Size(180, 20);
 			this.textBox33.Leave += new System.EventHandler(this.textBox33_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox33.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox34
@@ -514,7 +510,6 @@ namespace syveza
 			this.textBox34.Name = "textBox34";
 			this.textBox34.Size = new System.Drawing.Size(180, 20);
 			this.textBox34.Leave += new System.EventHandler(this.textBox34_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox34.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox35
@@ -524,7 +519,6 @@ namespace syveza
 			this.textBox35.Size = new System.Drawing.Size(180, 20);
 			this.textBox35.TextChanged += new System.EventHandler(this.textBox35_TextChanged);
 			this.textBox35.Leave += new System.EventHandler(this.textBox35_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox35.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox36
@@ -532,12 +526,11 @@ namespace syveza
 			this.textBox36.Location = new System.Drawing.Point(1108, 152);
 			this.textBox36.Name = "textBox36";
 			this.textBox36.Size = new System.Drawing.Size(180, 20);
-			// textBox3_Enter: wired by what its body does
 			this.textBox36.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox41
 			// 
-			this.textBox41.Location = new System.Drawing.Point(1108, 388);
+			this.textBox41.Location = new System.Drawing.Point(1108, 396);
 			this.textBox41.Name = "textBox41";
 			this.textBox41.Size = new System.Drawing.Size(180, 20);
 			// 
@@ -550,45 +543,40 @@ namespace syveza
 			// 
 			// textBox45
 			// 
-			this.textBox45.Location = new System.Drawing.Point(1108, 492);
+			this.textBox45.Location = new System.Drawing.Point(1108, 500);
 			this.textBox45.Name = "textBox45";
 			this.textBox45.Size = new System.Drawing.Size(180, 20);
 			this.textBox45.Leave += new System.EventHandler(this.textBox45_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox45.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox46
 			// 
-			this.textBox46.Location = new System.Drawing.Point(1108, 516);
+			this.textBox46.Location = new System.Drawing.Point(1108, 524);
 			this.textBox46.Name = "textBox46";
 			this.textBox46.Size = new System.Drawing.Size(180, 20);
 			this.textBox46.Leave += new System.EventHandler(this.textBox46_Leave);
 			this.textBox46.TextChanged += new System.EventHandler(this.textBox46_TextChanged);
-			// textBox3_Enter: wired by what its body does
 			this.textBox46.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox47
 			// 
-			this.textBox47.Location = new System.Drawing.Point(1108, 540);
+			this.textBox47.Location = new System.Drawing.Point(1108, 548);
 			this.textBox47.Name = "textBox47";
 			this.textBox47.Size = new System.Drawing.Size(180, 20);
 			this.textBox47.Leave += new System.EventHandler(this.textBox47_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox47.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox48
 			// 
-			this.textBox48.Location = new System.Drawing.Point(1108, 564);
+			this.textBox48.Location = new System.Drawing.Point(1108, 572);
 			this.textBox48.Name = "textBox48";
 			this.textBox48.Size = new System.Drawing.Size(180, 20);
-			// textBox49_Leave: wired by what its body does
 			this.textBox48.Leave += new System.EventHandler(this.textBox49_Leave);
-			// textBox3_Enter: wired by what its body does
 			this.textBox48.Enter += new System.EventHandler(this.textBox3_Enter);
 			// 
 			// textBox57
 			// 
-			this.textBox57.Location = new System.Drawing.Point(1108, 872);
+			this.textBox57.Location = new System.Drawing.Point(1108, 888);
 			this.textBox57.Name = "textBox57";
 			this.textBox57.Size = new System.Drawing.Size(180, 20);
 			// 
@@ -687,13 +675,13 @@ namespace syveza
 			// 
 			// textBox230
 			// 
-			this.textBox230.Location = new System.Drawing.Point(1108, 340);
+			this.textBox230.Location = new System.Drawing.Point(1108, 348);
 			this.textBox230.Name = "textBox230";
 			this.textBox230.Size = new System.Drawing.Size(180, 20);
 			// 
 			// textBox231
 			// 
-			this.textBox231.Location = new System.Drawing.Point(1108, 364);
+			this.textBox231.Location = new System.Drawing.Point(1108, 372);
 			this.textBox231.Name = "textBox231";
 			this.textBox231.Size = new System.Drawing.Size(180, 20);
 			// 
@@ -711,13 +699,13 @@ namespace syveza
 			// 
 			// textBox238
 			// 
-			this.textBox238.Location = new System.Drawing.Point(1108, 824);
+			this.textBox238.Location = new System.Drawing.Point(1108, 840);
 			this.textBox238.Name = "textBox238";
 			this.textBox238.Size = new System.Drawing.Size(180, 20);
 			// 
 			// textBox239
 			// 
-			this.textBox239.Location = new System.Drawing.Point(1108, 848);
+			this.textBox239.Location = new System.Drawing.Point(1108, 864);
 			this.textBox239.Name = "textBox239";
 			this.textBox239.Size = new System.Drawing.Size(180, 20);
 			// 
@@ -742,7 +730,7 @@ namespace syveza
 			// 
 			// textBox243
 			// 
-			this.textBox243.Location = new System.Drawing.Point(1108, 1168);
+			this.textBox243.Location = new System.Drawing.Point(1108, 1184);
 			this.textBox243.Name = "textBox243";
 			this.textBox243.Size = new System.Drawing.Size(180, 20);
 			// 
@@ -772,74 +760,66 @@ namespace syveza
 			// 
 			// checkBox161
 			// 
-			this.checkBox161.Location = new System.Drawing.Point(896, 444);
+			this.checkBox161.Location = new System.Drawing.Point(896, 452);
 			this.checkBox161.Name = "checkBox161";
 			this.checkBox161.Size = new System.Drawing.Size(390, 20);
 			this.checkBox161.Text = "CONTRIBUYENTE";
-			// checkBox1_CheckedChanged: wired by what its body does
 			this.checkBox161.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
 			// 
 			// checkBox162
 			// 
-			this.checkBox162.Location = new System.Drawing.Point(896, 468);
+			this.checkBox162.Location = new System.Drawing.Point(896, 476);
 			this.checkBox162.Name = "checkBox162";
 			this.checkBox162.Size = new System.Drawing.Size(390, 20);
 			this.checkBox162.Text = "CONYUGE";
-			// checkBox2_CheckedChanged: wired by what its body does
 			this.checkBox162.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
 			// 
 			// checkBox163
 			// 
-			this.checkBox163.Location = new System.Drawing.Point(896, 928);
+			this.checkBox163.Location = new System.Drawing.Point(896, 944);
 			this.checkBox163.Name = "checkBox163";
 			this.checkBox163.Size = new System.Drawing.Size(390, 20);
 			this.checkBox163.Text = "CONTRIBUYENTE";
-			// checkBox3_CheckedChanged: wired by what its body does
 			this.checkBox163.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
 			// 
 			// checkBox164
 			// 
-			this.checkBox164.Location = new System.Drawing.Point(896, 952);
+			this.checkBox164.Location = new System.Drawing.Point(896, 968);
 			this.checkBox164.Name = "checkBox164";
 			this.checkBox164.Size = new System.Drawing.Size(390, 20);
 			this.checkBox164.Text = "CONYUGE";
-			// checkBox14_CheckedChanged: wired by what its body does
 			this.checkBox164.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
 			// 
 			// checkBox165
 			// 
-			this.checkBox165.Location = new System.Drawing.Point(896, 976);
+			this.checkBox165.Location = new System.Drawing.Point(896, 992);
 			this.checkBox165.Name = "checkBox165";
 			this.checkBox165.Size = new System.Drawing.Size(390, 20);
 			this.checkBox165.Text = "CONTRIBUYENTE";
-			// checkBox15_CheckedChanged: wired by what its body does
 			this.checkBox165.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
 			// 
 			// checkBox166
 			// 
-			this.checkBox166.Location = new System.Drawing.Point(896, 1000);
+			this.checkBox166.Location = new System.Drawing.Point(896, 1016);
 			this.checkBox166.Name = "checkBox166";
 			this.checkBox166.Size = new System.Drawing.Size(390, 20);
 			this.checkBox166.Text = "CONYUGE";
-			// checkBox16_CheckedChanged: wired by what its body does
 			this.checkBox166.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
 			// 
 			// checkBox168
 			// 
-			this.checkBox168.Location = new System.Drawing.Point(896, 1024);
+			this.checkBox168.Location = new System.Drawing.Point(896, 1040);
 			this.checkBox168.Name = "checkBox168";
 			this.checkBox168.Size = new System.Drawing.Size(390, 20);
 			this.checkBox168.Text = "CASILLA 168";
-			// checkBox12_CheckedChanged: wired by what its body does
 			this.checkBox168.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
 			// 
 			// checkBox169
 			// 
-			this.checkBox169.Location = new System.Drawing.Point(896, 1048);
+			this.checkBox169.Location = new System.Drawing.Point(896, 1064);
 			this.checkBox169.Name = "checkBox169";
 			this.checkBox169.Size = new System.Drawing.Size(390, 20);
 			this.checkBox169.Text = "CASILLA 169";
-			// checkBox13_CheckedChanged: wired by what its body does
 			this.checkBox169.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
 			// 
 			// checkBox201
@@ -878,10 +858,11 @@ namespace syveza
 			// 
 			// label9
 			// 
-			this.label9.Location = new System.Drawing.Point(896, 1416);
+			this.label9.Location = new System.Drawing.Point(896, 1436);
 			this.label9.Name = "label9";
 			this.label9.Size = new System.Drawing.Size(390, 20);
 			this.label9.Text = "";
+			this.label9.AutoSize = true;
 			// 
 			// label14
 			// 
@@ -930,7 +911,7 @@ namespace syveza
 			// 
 			// label23
 			// 
-			this.label23.Location = new System.Drawing.Point(888, 420);
+			this.label23.Location = new System.Drawing.Point(888, 428);
 			this.label23.Name = "label23";
 			this.label23.Size = new System.Drawing.Size(420, 20);
 			this.label23.Text = "CUENTAS DE RETIRO INDIVIDUAL";
@@ -939,10 +920,11 @@ namespace syveza
 			// 
 			// label24
 			// 
-			this.label24.Location = new System.Drawing.Point(896, 660);
+			this.label24.Location = new System.Drawing.Point(896, 676);
 			this.label24.Name = "label24";
 			this.label24.Size = new System.Drawing.Size(390, 20);
 			this.label24.Text = "";
+			this.label24.AutoSize = true;
 			// 
 			// label26
 			// 
@@ -955,17 +937,19 @@ namespace syveza
 			// 
 			// label27
 			// 
-			this.label27.Location = new System.Drawing.Point(896, 684);
+			this.label27.Location = new System.Drawing.Point(896, 700);
 			this.label27.Name = "label27";
 			this.label27.Size = new System.Drawing.Size(390, 20);
 			this.label27.Text = "";
+			this.label27.AutoSize = true;
 			// 
 			// label30
 			// 
-			this.label30.Location = new System.Drawing.Point(896, 636);
+			this.label30.Location = new System.Drawing.Point(896, 652);
 			this.label30.Name = "label30";
 			this.label30.Size = new System.Drawing.Size(390, 20);
 			this.label30.Text = "";
+			this.label30.AutoSize = true;
 			// 
 			// label43
 			// 
@@ -1000,10 +984,11 @@ namespace syveza
 			this.label100.Name = "label100";
 			this.label100.Size = new System.Drawing.Size(390, 20);
 			this.label100.Text = "";
+			this.label100.AutoSize = true;
 			// 
 			// label141
 			// 
-			this.label141.Location = new System.Drawing.Point(888, 904);
+			this.label141.Location = new System.Drawing.Point(888, 920);
 			this.label141.Name = "label141";
 			this.label141.Size = new System.Drawing.Size(420, 20);
 			this.label141.Text = "OTRAS LINEAS";
@@ -1012,10 +997,11 @@ namespace syveza
 			// 
 			// label142
 			// 
-			this.label142.Location = new System.Drawing.Point(888, 1224);
+			this.label142.Location = new System.Drawing.Point(888, 1240);
 			this.label142.Name = "label142";
 			this.label142.Size = new System.Drawing.Size(420, 20);
 			this.label142.Text = "";
+			this.label142.AutoSize = true;
 			this.label142.Click += new System.EventHandler(this.label142_Click);
 			// 
 			// linkLabel1
@@ -1047,7 +1033,7 @@ namespace syveza
 			// 
 			// linkLabel4
 			// 
-			this.linkLabel4.Location = new System.Drawing.Point(456, 864);
+			this.linkLabel4.Location = new System.Drawing.Point(456, 868);
 			this.linkLabel4.Name = "linkLabel4";
 			this.linkLabel4.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel4.Text = "PLAN MEDICO ALTO DEDUCIBLE";
@@ -1063,7 +1049,7 @@ namespace syveza
 			// 
 			// linkLabel6
 			// 
-			this.linkLabel6.Location = new System.Drawing.Point(896, 1248);
+			this.linkLabel6.Location = new System.Drawing.Point(896, 1264);
 			this.linkLabel6.Name = "linkLabel6";
 			this.linkLabel6.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel6.Text = "";
@@ -1071,7 +1057,7 @@ namespace syveza
 			// 
 			// linkLabel7
 			// 
-			this.linkLabel7.Location = new System.Drawing.Point(896, 1272);
+			this.linkLabel7.Location = new System.Drawing.Point(896, 1288);
 			this.linkLabel7.Name = "linkLabel7";
 			this.linkLabel7.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel7.Text = "";
@@ -1079,7 +1065,7 @@ namespace syveza
 			// 
 			// linkLabel8
 			// 
-			this.linkLabel8.Location = new System.Drawing.Point(896, 1296);
+			this.linkLabel8.Location = new System.Drawing.Point(896, 1312);
 			this.linkLabel8.Name = "linkLabel8";
 			this.linkLabel8.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel8.Text = "";
@@ -1087,7 +1073,7 @@ namespace syveza
 			// 
 			// linkLabel9
 			// 
-			this.linkLabel9.Location = new System.Drawing.Point(896, 1320);
+			this.linkLabel9.Location = new System.Drawing.Point(896, 1336);
 			this.linkLabel9.Name = "linkLabel9";
 			this.linkLabel9.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel9.Text = "";
@@ -1095,7 +1081,7 @@ namespace syveza
 			// 
 			// linkLabel15
 			// 
-			this.linkLabel15.Location = new System.Drawing.Point(896, 1344);
+			this.linkLabel15.Location = new System.Drawing.Point(896, 1360);
 			this.linkLabel15.Name = "linkLabel15";
 			this.linkLabel15.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel15.Text = "";
@@ -1103,7 +1089,7 @@ namespace syveza
 			// 
 			// linkLabel16
 			// 
-			this.linkLabel16.Location = new System.Drawing.Point(896, 1368);
+			this.linkLabel16.Location = new System.Drawing.Point(896, 1384);
 			this.linkLabel16.Name = "linkLabel16";
 			this.linkLabel16.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel16.Text = "";
@@ -1111,7 +1097,7 @@ namespace syveza
 			// 
 			// linkLabel17
 			// 
-			this.linkLabel17.Location = new System.Drawing.Point(456, 888);
+			this.linkLabel17.Location = new System.Drawing.Point(456, 892);
 			this.linkLabel17.Name = "linkLabel17";
 			this.linkLabel17.Size = new System.Drawing.Size(390, 20);
 			this.linkLabel17.Text = "IMPORTAR AÑO ANTERIOR";
@@ -1121,23 +1107,23 @@ namespace syveza
 			// 
 			this.button1.Location = new System.Drawing.Point(456, 840);
 			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(390, 20);
+			this.button1.Size = new System.Drawing.Size(120, 24);
 			this.button1.Text = "AUTO";
 			this.button1.Click += new System.EventHandler(this.button1_Click);
 			// 
 			// button2
 			// 
-			this.button2.Location = new System.Drawing.Point(896, 200);
+			this.button2.Location = new System.Drawing.Point(896, 204);
 			this.button2.Name = "button2";
-			this.button2.Size = new System.Drawing.Size(390, 20);
+			this.button2.Size = new System.Drawing.Size(120, 24);
 			this.button2.Text = "EDITAR";
 			this.button2.Click += new System.EventHandler(this.button2_Click);
 			// 
 			// button3
 			// 
-			this.button3.Location = new System.Drawing.Point(896, 612);
+			this.button3.Location = new System.Drawing.Point(896, 624);
 			this.button3.Name = "button3";
-			this.button3.Size = new System.Drawing.Size(390, 20);
+			this.button3.Size = new System.Drawing.Size(120, 24);
 			this.button3.Text = "EDITAR";
 			this.button3.Click += new System.EventHandler(this.button3_Click);
 			// 
@@ -1145,29 +1131,29 @@ namespace syveza
 			// 
 			this.button4.Location = new System.Drawing.Point(896, 176);
 			this.button4.Name = "button4";
-			this.button4.Size = new System.Drawing.Size(390, 20);
+			this.button4.Size = new System.Drawing.Size(120, 24);
 			this.button4.Text = "AÑADIR";
 			this.button4.Click += new System.EventHandler(this.button4_Click);
 			// 
 			// button5
 			// 
-			this.button5.Location = new System.Drawing.Point(896, 588);
+			this.button5.Location = new System.Drawing.Point(896, 596);
 			this.button5.Name = "button5";
-			this.button5.Size = new System.Drawing.Size(390, 20);
+			this.button5.Size = new System.Drawing.Size(120, 24);
 			this.button5.Text = "AÑADIR";
 			this.button5.Click += new System.EventHandler(this.button5_Click);
 			// 
 			// button9
 			// 
-			this.button9.Location = new System.Drawing.Point(896, 1392);
+			this.button9.Location = new System.Drawing.Point(896, 1408);
 			this.button9.Name = "button9";
-			this.button9.Size = new System.Drawing.Size(390, 20);
+			this.button9.Size = new System.Drawing.Size(120, 24);
 			this.button9.Text = "";
 			this.button9.Click += new System.EventHandler(this.button9_Click);
 			// 
 			// listView1
 			// 
-			this.listView1.Location = new System.Drawing.Point(896, 224);
+			this.listView1.Location = new System.Drawing.Point(896, 232);
 			this.listView1.Name = "listView1";
 			this.listView1.Size = new System.Drawing.Size(400, 110);
 			this.listView1.View = System.Windows.Forms.View.Details;
@@ -1181,7 +1167,7 @@ namespace syveza
 			// 
 			// listView2
 			// 
-			this.listView2.Location = new System.Drawing.Point(896, 708);
+			this.listView2.Location = new System.Drawing.Point(896, 724);
 			this.listView2.Name = "listView2";
 			this.listView2.Size = new System.Drawing.Size(400, 110);
 			this.listView2.View = System.Windows.Forms.View.Details;
@@ -1196,7 +1182,7 @@ namespace syveza
 			// 
 			// comboBox1
 			// 
-			this.comboBox1.Location = new System.Drawing.Point(896, 1192);
+			this.comboBox1.Location = new System.Drawing.Point(896, 1208);
 			this.comboBox1.Name = "comboBox1";
 			this.comboBox1.Size = new System.Drawing.Size(390, 20);
 			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1337,7 +1323,7 @@ namespace syveza
 			// 
 			// etqtextBox20
 			// 
-			this.etqtextBox20.Location = new System.Drawing.Point(896, 1075);
+			this.etqtextBox20.Location = new System.Drawing.Point(896, 1091);
 			this.etqtextBox20.Name = "etqtextBox20";
 			this.etqtextBox20.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox20.Text = "Linea 20";
@@ -1351,14 +1337,14 @@ namespace syveza
 			// 
 			// etqtextBox22
 			// 
-			this.etqtextBox22.Location = new System.Drawing.Point(896, 1099);
+			this.etqtextBox22.Location = new System.Drawing.Point(896, 1115);
 			this.etqtextBox22.Name = "etqtextBox22";
 			this.etqtextBox22.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox22.Text = "Linea 22";
 			// 
 			// etqtextBox23
 			// 
-			this.etqtextBox23.Location = new System.Drawing.Point(896, 1123);
+			this.etqtextBox23.Location = new System.Drawing.Point(896, 1139);
 			this.etqtextBox23.Name = "etqtextBox23";
 			this.etqtextBox23.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox23.Text = "Linea 23";
@@ -1400,7 +1386,7 @@ namespace syveza
 			// 
 			// etqtextBox29
 			// 
-			this.etqtextBox29.Location = new System.Drawing.Point(896, 1147);
+			this.etqtextBox29.Location = new System.Drawing.Point(896, 1163);
 			this.etqtextBox29.Name = "etqtextBox29";
 			this.etqtextBox29.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox29.Text = "Linea 29";
@@ -1449,7 +1435,7 @@ namespace syveza
 			// 
 			// etqtextBox41
 			// 
-			this.etqtextBox41.Location = new System.Drawing.Point(896, 391);
+			this.etqtextBox41.Location = new System.Drawing.Point(896, 399);
 			this.etqtextBox41.Name = "etqtextBox41";
 			this.etqtextBox41.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox41.Text = "Total cuentas educativas";
@@ -1463,35 +1449,35 @@ namespace syveza
 			// 
 			// etqtextBox45
 			// 
-			this.etqtextBox45.Location = new System.Drawing.Point(896, 495);
+			this.etqtextBox45.Location = new System.Drawing.Point(896, 503);
 			this.etqtextBox45.Name = "etqtextBox45";
 			this.etqtextBox45.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox45.Text = "Institucion financiera";
 			// 
 			// etqtextBox46
 			// 
-			this.etqtextBox46.Location = new System.Drawing.Point(896, 519);
+			this.etqtextBox46.Location = new System.Drawing.Point(896, 527);
 			this.etqtextBox46.Name = "etqtextBox46";
 			this.etqtextBox46.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox46.Text = "Numero de cuenta";
 			// 
 			// etqtextBox47
 			// 
-			this.etqtextBox47.Location = new System.Drawing.Point(896, 543);
+			this.etqtextBox47.Location = new System.Drawing.Point(896, 551);
 			this.etqtextBox47.Name = "etqtextBox47";
 			this.etqtextBox47.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox47.Text = "Numero patronal o seguro social";
 			// 
 			// etqtextBox48
 			// 
-			this.etqtextBox48.Location = new System.Drawing.Point(896, 567);
+			this.etqtextBox48.Location = new System.Drawing.Point(896, 575);
 			this.etqtextBox48.Name = "etqtextBox48";
 			this.etqtextBox48.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox48.Text = "Importe";
 			// 
 			// etqtextBox57
 			// 
-			this.etqtextBox57.Location = new System.Drawing.Point(896, 875);
+			this.etqtextBox57.Location = new System.Drawing.Point(896, 891);
 			this.etqtextBox57.Name = "etqtextBox57";
 			this.etqtextBox57.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox57.Text = "Total cuentas de retiro";
@@ -1603,14 +1589,14 @@ namespace syveza
 			// 
 			// etqtextBox230
 			// 
-			this.etqtextBox230.Location = new System.Drawing.Point(896, 343);
+			this.etqtextBox230.Location = new System.Drawing.Point(896, 351);
 			this.etqtextBox230.Name = "etqtextBox230";
 			this.etqtextBox230.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox230.Text = "Educativas contribuyente";
 			// 
 			// etqtextBox231
 			// 
-			this.etqtextBox231.Location = new System.Drawing.Point(896, 367);
+			this.etqtextBox231.Location = new System.Drawing.Point(896, 375);
 			this.etqtextBox231.Name = "etqtextBox231";
 			this.etqtextBox231.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox231.Text = "Educativas conyuge";
@@ -1631,14 +1617,14 @@ namespace syveza
 			// 
 			// etqtextBox238
 			// 
-			this.etqtextBox238.Location = new System.Drawing.Point(896, 827);
+			this.etqtextBox238.Location = new System.Drawing.Point(896, 843);
 			this.etqtextBox238.Name = "etqtextBox238";
 			this.etqtextBox238.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox238.Text = "Retiro contribuyente";
 			// 
 			// etqtextBox239
 			// 
-			this.etqtextBox239.Location = new System.Drawing.Point(896, 851);
+			this.etqtextBox239.Location = new System.Drawing.Point(896, 867);
 			this.etqtextBox239.Name = "etqtextBox239";
 			this.etqtextBox239.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox239.Text = "Retiro conyuge";
@@ -1666,7 +1652,7 @@ namespace syveza
 			// 
 			// etqtextBox243
 			// 
-			this.etqtextBox243.Location = new System.Drawing.Point(896, 1171);
+			this.etqtextBox243.Location = new System.Drawing.Point(896, 1187);
 			this.etqtextBox243.Name = "etqtextBox243";
 			this.etqtextBox243.Size = new System.Drawing.Size(210, 16);
 			this.etqtextBox243.Text = "Codigo";
