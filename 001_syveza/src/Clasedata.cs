@@ -234,5 +234,12 @@ namespace syveza
         public string AnejDETA22 { get { return "AnejDETA22.amf"; } }
         public string AnejDETA24 { get { return "AnejDETA24.amf"; } }
         public string AnejDETA28 { get { return "AnejDETA28.amf"; } }
+
+        // Client records of the sub-forms of fa.
+        public string AnejoAA { get { return "AnejoAA.amf"; } }
+        public string Form4807a { get { return "Form4807a.amf"; } }
+        public string Form1098 { get { return "Form1098.amf"; } }
+        public string Form4806F { get { return "Form4806F.amf"; } }
+        public string Plammedicoalto { get { return "Plammedicoalto.amf"; } }
     }
 }

@@ -20,6 +20,7 @@ namespace fenroria
         internal MenuItem menuAnejoEI;
         internal MenuItem menuFRCw2;
         internal MenuItem menuFormadreesstandar;
+        internal MenuItem menufa;
 
         public FormPrincipal()
         {
@@ -38,8 +39,9 @@ namespace fenroria
             this.menuAnejoEI = new MenuItem();
             this.menuFRCw2 = new MenuItem();
             this.menuFormadreesstandar = new MenuItem();
+            this.menufa = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI, this.menuFRCw2, this.menuFormadreesstandar });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI, this.menuFRCw2, this.menuFormadreesstandar, this.menufa });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
             this.menuFormPatronos.Text = "LISTADO DE PATRONOS";
@@ -56,6 +58,8 @@ namespace fenroria
             this.menuFRCw2.Click += new EventHandler(this.menuFRCw2_Click);
             this.menuFormadreesstandar.Text = "ESTANDARIZACION DE DIRECCION";
             this.menuFormadreesstandar.Click += new EventHandler(this.menuFormadreesstandar_Click);
+            this.menufa.Text = "ANEJO A INDIVIDUO";
+            this.menufa.Click += new EventHandler(this.menufa_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -154,6 +158,16 @@ namespace fenroria
         private void menuFormadreesstandar_Click(object sender, EventArgs e)
         {
             abrir(new Formadreesstandar());
+        }
+
+        private void menufa_Click(object sender, EventArgs e)
+        {
+            fa forma = new fa();
+            forma.Clientid = ModuleEF.clienteauasarse;
+            forma.Servidor = ModuleEF.Servidor;
+            forma.Ano = ModuleEF.Ano;
+            forma.Heading = ModuleEF.heading;
+            abrir(forma);
         }
     }
 }
