@@ -229,5 +229,8 @@ namespace syveza
         public string patrono { get { return "patrono.amf"; } }
         public string SetupyConfig { get { return "SetupyConfig.amf"; } }
         public string dataadicio { get { return "dataadicio.amf"; } }
+        public string AnejoV { get { return "AnejoV.amf"; } }
+        public string AnejoW { get { return "AnejoW.amf"; } }
+        public string AnejoDDC { get { return "AnejoDDC.amf"; } }
     }
 }

@@ -615,7 +615,7 @@ namespace syveza
                     textBox47.Text = c.quitaletras(textBox47.Text);
                     // The wait form is shown and DoEvents is called so it paints before the
                     // blocking ZIP lookup. parar closes it afterwards.
-                    FormFavorEsperer formFavorEsperer = new FormFavorEsperer();
+                    fenroria.Formesperar formFavorEsperer = new fenroria.Formesperar();
                     formFavorEsperer.label1.Left = 20;
                     formFavorEsperer.label1.Text = "FAVOR ESPERAR CARGANDO DATABASE ZIP CODES";
                     formFavorEsperer.MdiParent = MdiParent;

@@ -49,6 +49,23 @@ namespace fenroria
 			avancepb();
 		}
 
+		/// <summary>
+		/// The message label, as callers that show this window while they wait name it.
+		/// </summary>
+		internal Label label1
+		{
+			get { return Label1; }
+		}
+
+		/// <summary>
+		/// Stops the progress bar and closes the window once the wait is over.
+		/// </summary>
+		internal void parar()
+		{
+			Timer1.Enabled = false;
+			Close();
+		}
+
 		private void Formesperar_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			Close();

@@ -1,0 +1,63 @@
+using System;
+using System.Windows.Forms;
+
+namespace syveza
+{
+    /// <summary>
+    /// Detail 25 of one page: the industry code and its percentage for the category the caller
+    /// checks (checkBox1 to checkBox12), kept per page, person and category.
+    /// </summary>
+    public class Detalle25 : SubAnejo
+    {
+        internal RadioButton radioButton1;
+        internal RadioButton radioButton2;
+        internal CheckBox checkBox1, checkBox2, checkBox3, checkBox4, checkBox5, checkBox6;
+        internal CheckBox checkBox7, checkBox8, checkBox9, checkBox10, checkBox11, checkBox12;
+        CheckBox[] categorias;
+        string pagina = "";
+
+        public Detalle25() : this("Detalle 25", new string[] { "CODIGO INDUSTRIA", "PORCIENTO" }, false)
+        {
+        }
+
+        protected Detalle25(string titulo, string[] rotulos, bool contotal)
+        {
+            radioButton1 = opcion("radioButton1", "CONTRIBUYENTE");
+            radioButton2 = opcion("radioButton2", "CONYUGE");
+            grupo(radioButton1, radioButton2);
+            categorias = marcas(12);
+            checkBox1 = categorias[0]; checkBox2 = categorias[1]; checkBox3 = categorias[2];
+            checkBox4 = categorias[3]; checkBox5 = categorias[4]; checkBox6 = categorias[5];
+            checkBox7 = categorias[6]; checkBox8 = categorias[7]; checkBox9 = categorias[8];
+            checkBox10 = categorias[9]; checkBox11 = categorias[10]; checkBox12 = categorias[11];
+            arma(titulo, rotulos, contotal);
+        }
+
+        /// <summary>
+        /// The page number of the schedule that opens it.
+        /// </summary>
+        public string anejoqueletoca
+        {
+            get { return pagina; }
+            set { pagina = value; }
+        }
+
+        /// <summary>
+        /// The page, the person ("1" or "2") and the first checked category: the record's key.
+        /// </summary>
+        protected string llave()
+        {
+            int categoria = 0;
+            for (int i = categorias.Length - 1; i >= 0; i--)
+            {
+                if (categorias[i].Checked) { categoria = i + 1; }
+            }
+            return pagina + (radioButton2.Checked ? "2" : "1") + "-" + categoria;
+        }
+
+        protected override string Registro()
+        {
+            return Clientid + llave() + dt.AnejDETA25;
+        }
+    }
+}
