@@ -13,6 +13,7 @@ namespace fenroria
         private MainMenu mainMenu1;
         private MenuItem menuFormas;
         internal MenuItem menuFormesperar;
+        internal MenuItem menuanejoM;
 
         public FormPrincipal()
         {
@@ -24,10 +25,13 @@ namespace fenroria
             this.mainMenu1 = new MainMenu();
             this.menuFormas = new MenuItem();
             this.menuFormesperar = new MenuItem();
+            this.menuanejoM = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuanejoM });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
+            this.menuanejoM.Text = "ANEJO M";
+            this.menuanejoM.Click += new EventHandler(this.menuanejoM_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -72,6 +76,17 @@ namespace fenroria
         private void menuFormesperar_Click(object sender, EventArgs e)
         {
             abrir(new Formesperar());
+        }
+
+        private void menuanejoM_Click(object sender, EventArgs e)
+        {
+            anejoM forma = new anejoM();
+            forma.Clientid = ModuleEF.clienteauasarse;
+            forma.Servidor = ModuleEF.Servidor;
+            forma.Ano = ModuleEF.Ano;
+            forma.Heading = ModuleEF.heading;
+            abrir(forma);
+            forma.carga();
         }
     }
 }
