@@ -241,5 +241,10 @@ namespace syveza
         public string Form1098 { get { return "Form1098.amf"; } }
         public string Form4806F { get { return "Form4806F.amf"; } }
         public string Plammedicoalto { get { return "Plammedicoalto.amf"; } }
+
+        // Client records of the sub-forms of anejoM.
+        public string AnejoV { get { return "AnejoV.amf"; } }
+        public string AnejoW { get { return "AnejoW.amf"; } }
+        public string AnejoDDC { get { return "AnejoDDC.amf"; } }
     }
 }

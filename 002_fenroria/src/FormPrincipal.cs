@@ -21,6 +21,7 @@ namespace fenroria
         internal MenuItem menuFRCw2;
         internal MenuItem menuFormadreesstandar;
         internal MenuItem menufa;
+        internal MenuItem menuanejoM;
 
         public FormPrincipal()
         {
@@ -40,8 +41,9 @@ namespace fenroria
             this.menuFRCw2 = new MenuItem();
             this.menuFormadreesstandar = new MenuItem();
             this.menufa = new MenuItem();
+            this.menuanejoM = new MenuItem();
             this.menuFormas.Text = "FORMAS";
-            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI, this.menuFRCw2, this.menuFormadreesstandar, this.menufa });
+            this.menuFormas.MenuItems.AddRange(new MenuItem[] { this.menuFormesperar, this.menuFormPatronos, this.menuFormPueblosYdepen, this.menuFormTiposcontributibosPat, this.menuPreguntaDire, this.menuAnejoEI, this.menuFRCw2, this.menuFormadreesstandar, this.menufa, this.menuanejoM });
             this.menuFormesperar.Text = "FAVOR ESPERAR";
             this.menuFormesperar.Click += new EventHandler(this.menuFormesperar_Click);
             this.menuFormPatronos.Text = "LISTADO DE PATRONOS";
@@ -60,6 +62,8 @@ namespace fenroria
             this.menuFormadreesstandar.Click += new EventHandler(this.menuFormadreesstandar_Click);
             this.menufa.Text = "ANEJO A INDIVIDUO";
             this.menufa.Click += new EventHandler(this.menufa_Click);
+            this.menuanejoM.Text = "ANEJO M";
+            this.menuanejoM.Click += new EventHandler(this.menuanejoM_Click);
             this.mainMenu1.MenuItems.Add(this.menuFormas);
             this.IsMdiContainer = true;
             this.Menu = this.mainMenu1;
@@ -168,6 +172,17 @@ namespace fenroria
             forma.Ano = ModuleEF.Ano;
             forma.Heading = ModuleEF.heading;
             abrir(forma);
+        }
+
+        private void menuanejoM_Click(object sender, EventArgs e)
+        {
+            anejoM forma = new anejoM();
+            forma.Clientid = ModuleEF.clienteauasarse;
+            forma.Servidor = ModuleEF.Servidor;
+            forma.Ano = ModuleEF.Ano;
+            forma.Heading = ModuleEF.heading;
+            abrir(forma);
+            forma.carga();
         }
     }
 }
