@@ -120,7 +120,8 @@ namespace syveza
         }
 
         /// <summary>
-        /// Saves one record: every element followed by '^'. The file is plain text without the
+        /// Saves one record: every element followed by '^', except an empty last element, which
+        /// stands for that closing '^' itself. The file is plain text without the
         /// length prefix of Classdatahandler's binary writer, because Classbacop exports the data
         /// files as text and imports them line by line.
         /// </summary>
@@ -135,6 +136,9 @@ namespace syveza
                 {
                     string dato = datos[I] == null ? "" : datos[I];
                     if (encripta) { dato = transforma(dato); }
+                    // An empty last element is the one Split('^') gives after the closing '^', so a
+                    // record read, split and saved again (ImportaUncliente) keeps its form.
+                    if (I == datos.Length - 1 && dato == "") { break; }
                     limpiav.Append(dato).Append('^');
                 }
                 File.WriteAllText(carpeta + nombre.Replace("\n", "").Replace("\r", ""), limpiav.ToString());

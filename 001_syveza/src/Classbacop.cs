@@ -2209,13 +2209,15 @@ namespace syveza
 
         /// <summary>
         /// A name is accepted only if it is non-null, has no character Path.GetInvalidFileNameChars
-        /// reports, and is not "." or "..". Those rules keep it a single file name inside the
+        /// reports and no backslash (not in that list under Mono, where it still separates
+        /// folders), and is not "." or "..". Those rules keep it a single file name inside the
         /// target folder. An empty string passes.
         /// </summary>
         private static bool EsNombreSimple(string nombre)
         {
             return nombre != null
                 && nombre.IndexOfAny(Path.GetInvalidFileNameChars()) < 0
+                && nombre.IndexOf('\\') < 0
                 && nombre != "."
                 && nombre != "..";
         }
@@ -2321,8 +2323,7 @@ namespace syveza
 
 
                     // Archivos2 is indexed by the folder counter jj, not by a file counter.
-                    // Clientedatabinario has no elements assigned, so its entries are null.
-                    sr = System.IO.File.OpenText(Clientedatabinario[1] + separador + Archivos2[jj].Name);
+                    sr = System.IO.File.OpenText(direcotios[jj].FullName + separador + Archivos2[jj].Name);
 
 
                     wr.WriteLine(Archivos2[jj].Name);
