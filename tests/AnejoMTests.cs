@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using fenroria;
 using syveza;
 using Xunit;
@@ -94,6 +95,51 @@ namespace tests
             MethodInfo m = null;
             for (; m == null; t = t.BaseType) { m = t.GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null); }
             m.Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// Runs accion; the first T it opens gets llena, then its GUARDAR (any other box that
+        /// opens is closed).
+        /// </summary>
+        static void Llenando<T>(Action accion, Action<T> llena) where T : SubAnejo
+        {
+            int antes = Application.OpenForms.Count;
+            Exception fallo = null;
+            Timer reloj = new Timer();
+            reloj.Interval = 50;
+            reloj.Tick += delegate
+            {
+                if (Application.OpenForms.Count <= antes) { return; }
+                T f = Application.OpenForms[Application.OpenForms.Count - 1] as T;
+                if (f == null) { Application.OpenForms[Application.OpenForms.Count - 1].Close(); return; }
+                reloj.Stop();
+                try { llena(f); }
+                catch (Exception e) { fallo = e; }
+                f.button1.PerformClick();
+            };
+            reloj.Start();
+            try { accion(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+            if (fallo != null) { throw fallo; }
+        }
+
+        static Action Enlace(LinkLabel enlace)
+        {
+            return () => Evento(enlace, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(null));
+        }
+
+        /// <summary>
+        /// What a ClassXLMLARGA writer writes from this test's records.
+        /// </summary>
+        string Xml(Action<ClassXLMLARGA, XmlWriter> escribe)
+        {
+            ClassXLMLARGA x = new ClassXLMLARGA();
+            x.Servidor = servidor;
+            StringWriter texto = new StringWriter();
+            XmlWriterSettings modo = new XmlWriterSettings();
+            modo.ConformanceLevel = ConformanceLevel.Fragment;
+            using (XmlWriter w = XmlWriter.Create(texto, modo)) { escribe(x, w); }
+            return texto.ToString();
         }
 
         [Fact]
@@ -267,6 +313,75 @@ namespace tests
             Assert.Equal(50, m.AnunciosPagados);
             Assert.Equal("50", m.DeducionesMT);
             Assert.Equal("0", m.DeducionesMconyT);
+        }
+
+        [Fact]
+        public void Anejo_E1_llega_al_xml_y_vuelve()
+        {
+            anejoM m = Abrir();
+            Oficina(m);
+            Llenando<AnejoE1>(Enlace(m.linkLabel2), f => { f.Controls["textBox7"].Text = "EDIFICIO"; f.Controls["textBox12"].Text = "500"; });
+            Assert.Equal("500.00", m.textBox56.Text);
+            Assert.Equal("1", m.textBox201.Text);
+
+            string visto = null;
+            Llenando<AnejoE1>(Enlace(m.linkLabel2), f => visto = f.Controls["textBox7"].Text);
+            Assert.Equal("EDIFICIO", visto);
+            Assert.Contains("<E1_ItemA>0</E1_ItemA><E1_ItemB>500</E1_ItemB><E1_ItemC>0</E1_ItemC><E1_Total>500</E1_Total>", Xml((x, w) => x.e1e1e1(w, "1", "1", "m", "c1")));
+        }
+
+        [Fact]
+        public void Anejo_E_llega_al_xml_y_vuelve()
+        {
+            anejoM m = Abrir();
+            Oficina(m);
+            Llenando<AnejoEProto>(Enlace(m.linkLabel3), f =>
+            {
+                f.Controls["textBox7"].Text = "EQUIPO";
+                f.Controls["textBox10"].Text = "300";
+                f.Controls["textBox12"].Text = "400";
+                f.Controls["textBox31"].Text = "50";
+            });
+            Assert.Equal("450.00", m.textBox55.Text);
+            Assert.Equal("1", m.textBox200.Text);
+
+            string visto = null;
+            Llenando<AnejoEProto>(Enlace(m.linkLabel3), f => visto = f.Controls["textBox7"].Text + f.Controls["textBox31"].Text);
+            Assert.Equal("EQUIPO50", visto);
+            string xml = Xml((x, w) => x.eee(w, "1", "1", "m", "c1", "1"));
+            Assert.Contains("<E_Col4_ItemB>300</E_Col4_ItemB>", xml);
+            Assert.Contains("<E_Col6_ItemB>400</E_Col6_ItemB>", xml);
+            Assert.Contains("<E_Col6_ItemF>50</E_Col6_ItemF></Column6><E_VehicleLeaseNumber>0</E_VehicleLeaseNumber><E_Total>450</E_Total>", xml);
+        }
+
+        [Fact]
+        public void Detalle_25_llega_al_xml_y_vuelve()
+        {
+            anejoM m = Abrir();
+            Oficina(m);
+            Action<ClassXLMLARGA, XmlWriter> escribe = (x, w) => x.statement25(w, "c1", servidor, "m", "1", "1", "", "");
+            Assert.Equal("", Xml(escribe));
+            Llenando<Detalle25>(Enlace(m.linkLabel12), f => { f.Controls["textBox1"].Text = "541211"; f.Controls["textBox2"].Text = "100"; });
+
+            string visto = null;
+            Llenando<Detalle25>(Enlace(m.linkLabel12), f => visto = f.Controls["textBox1"].Text);
+            Assert.Equal("541211", visto);
+            Assert.StartsWith("<Statement25>", Xml(escribe));
+        }
+
+        [Fact]
+        public void Detalle_29_llega_al_xml_y_vuelve()
+        {
+            anejoM m = Abrir();
+            Oficina(m);
+            Llenando<Detalle29>(Enlace(m.linkLabel13), f => f.Controls["textBox5"].Text = "200");
+
+            string visto = null;
+            Llenando<Detalle29>(Enlace(m.linkLabel13), f => visto = f.Controls["textBox5"].Text);
+            Assert.Equal("200", visto);
+            string xml = Xml((x, w) => x.statement29(w, "c1", servidor, "m", "1", "1"));
+            Assert.Contains("<Detail><Stm29_Tax>Regular</Stm29_Tax><Stm29_Deduction>SalUni</Stm29_Deduction><Stm29_ColumnA>200</Stm29_ColumnA>", xml);
+            Assert.Contains("<Stm29_ColA_Regular>200</Stm29_ColA_Regular>", xml);
         }
     }
 }

@@ -4,8 +4,9 @@ using System.Windows.Forms;
 namespace syveza
 {
     /// <summary>
-    /// Anejo E1 of one page of a schedule (anejoqueletocajklm, e.g. "m") for one person: eight
-    /// amounts and their total, which the caller reads back with the page's number.
+    /// Anejo E1 of one page of a schedule (anejoqueletocajklm, e.g. "m") for one person: the
+    /// assets of items A to C and their depreciation of this year, whose total the caller reads
+    /// back with the page's number. Kept where ClassXLMLARGA.e1e1e1 reads them.
     /// </summary>
     public class AnejoE1 : SubAnejo
     {
@@ -15,7 +16,8 @@ namespace syveza
 
         public AnejoE1()
         {
-            arma("Anejo E1", new string[] { "1", "2", "3", "4", "5", "6", "7", "8" }, true);
+            bienes(new string[] { "A", "B", "C" });
+            arma("Anejo E1", true);
         }
 
         public string[] Heading
@@ -64,9 +66,9 @@ namespace syveza
             get { return total.Text; }
         }
 
-        protected override string Registro()
+        protected override void filas()
         {
-            return Clientid + anejo + numero + quien + dt.AnejoE1;
+            filasdebienes(3, dt.AnejoE1, numero, quien, anejo);
         }
     }
 }

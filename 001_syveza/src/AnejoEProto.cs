@@ -4,8 +4,9 @@ using System.Windows.Forms;
 namespace syveza
 {
     /// <summary>
-    /// Anejo E (depreciation) of one page of a schedule: eight amounts and their total, kept per
-    /// page, sequence number and person.
+    /// Anejo E (depreciation) of one page of a schedule for one person: the assets of items A to
+    /// E, item F and the vehicle lease, and the total of this year's depreciation. Kept where
+    /// ClassXLMLARGA.eee reads them; the sequence number is the caller's.
     /// </summary>
     public class AnejoEProto : SubAnejo
     {
@@ -20,7 +21,11 @@ namespace syveza
             radioButton1 = opcion("radioButton1", "CONTRIBUYENTE");
             radioButton2 = opcion("radioButton2", "CONYUGE");
             grupo(radioButton1, radioButton2);
-            arma("Anejo E", new string[] { "1", "2", "3", "4", "5", "6", "7", "8" }, true);
+            bienes(new string[] { "A", "B", "C", "D", "E" });
+            tabla(new string[] { "F", "ARRIENDO VEHICULO" }, new string[] { "" });
+            sumandos.Add(30);
+            sumandos.Add(31);
+            arma("Anejo E", true);
         }
 
         public string[] Heading
@@ -52,9 +57,15 @@ namespace syveza
             get { return total.Text; }
         }
 
-        protected override string Registro()
+        /// <summary>
+        /// Items A to E in records 1 to 5; item F and the lease in record 6, whose row holds
+        /// them at slots 1 and 2, the person at 3, the page's number at 4 and the letter at 5.
+        /// </summary>
+        protected override void filas()
         {
-            return Clientid + anejo + numero + "-" + secuencia + (radioButton2.Checked ? "2" : "1") + dt.AnejoE;
+            string quien = radioButton2.Checked ? "2" : "1";
+            filasdebienes(5, dt.AnejoE, numero, quien, anejo);
+            fila(Clientid + "6" + dt.AnejoE, 6, 30, new int[] { 1, 2 }, new int[] { 3, 4, 5 }, quien, numero, anejo);
         }
     }
 }
