@@ -161,20 +161,14 @@ namespace tests
             fa f = Abre();
 
             // Each folder dialog opens on the last year's folder and is accepted.
-            Timer reloj = new Timer();
-            reloj.Interval = 50;
-            reloj.Tick += delegate
+            List<string> textos = Dialogos.Cerrando(() => Llama(f, "linkLabel17_LinkClicked", f.linkLabel17, new LinkLabelLinkClickedEventArgs(null)), d =>
             {
-                Form d = Application.OpenForms[Application.OpenForms.Count - 1];
-                FieldInfo dueno = d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-                if (dueno == null) { return; }
-                ((FolderBrowserDialog)dueno.GetValue(d)).SelectedPath = anterior;
+                FolderBrowserDialog carpeta = Dialogos.Dialogo(d) as FolderBrowserDialog;
+                if (carpeta == null) { return false; }
+                carpeta.SelectedPath = anterior;
                 d.DialogResult = DialogResult.OK;
-            };
-            reloj.Start();
-            List<string> textos;
-            try { textos = Dialogos.Cerrando(() => Llama(f, "linkLabel17_LinkClicked", f.linkLabel17, new LinkLabelLinkClickedEventArgs(null))); }
-            finally { reloj.Stop(); reloj.Dispose(); }
+                return true;
+            });
             Assert.DoesNotContain("Error no hay data", textos);
             Assert.Equal("COLEGIO", f.textBox33.Text);
             Assert.Equal("BANCO", f.textBox45.Text);

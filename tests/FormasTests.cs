@@ -41,32 +41,16 @@ namespace tests
         /// </summary>
         static List<string> AbriendoArchivo(string archivo, Action accion)
         {
-            List<string> textos = new List<string>();
-            int abiertas = Application.OpenForms.Count;
-            Timer reloj = new Timer();
-            reloj.Interval = 50;
-            reloj.Tick += delegate
+            return Dialogos.Cerrando(accion, f =>
             {
-                if (Application.OpenForms.Count <= abiertas) { return; }
-                Form f = Application.OpenForms[Application.OpenForms.Count - 1];
-                FieldInfo dueno = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-                FileDialog dialogo = dueno != null ? dueno.GetValue(f) as FileDialog : null;
-                if (dialogo != null && archivo != null)
-                {
-                    BindingFlags privado = BindingFlags.NonPublic | BindingFlags.Instance;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privado).GetValue(dialogo)).Text = archivo;
-                    archivo = null;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", privado).GetValue(dialogo)).PerformClick();
-                    return;
-                }
-                FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                textos.Add(texto != null ? (string)texto.GetValue(f) : f.Text);
-                f.Close();
-            };
-            reloj.Start();
-            try { accion(); }
-            finally { reloj.Stop(); reloj.Dispose(); }
-            return textos;
+                FileDialog dialogo = Dialogos.Dialogo(f) as FileDialog;
+                if (dialogo == null || archivo == null) { return false; }
+                BindingFlags privado = BindingFlags.NonPublic | BindingFlags.Instance;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privado).GetValue(dialogo)).Text = archivo;
+                archivo = null;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", privado).GetValue(dialogo)).PerformClick();
+                return true;
+            });
         }
 
         [Fact]
