@@ -41,6 +41,9 @@ namespace tests
         /// </summary>
         static List<string> AbriendoArchivo(string archivo, Action accion)
         {
+            // Mono's file dialog opens on the Desktop folder and stops on a message box inside the
+            // answer when that folder is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             return Dialogos.Cerrando(accion, f =>
             {
                 FileDialog dialogo = Dialogos.Dialogo(f) as FileDialog;
