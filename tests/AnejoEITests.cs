@@ -27,12 +27,6 @@ namespace tests
             return forma;
         }
 
-        static void manejador(AnejoEI forma, string nombre)
-        {
-            typeof(AnejoEI).GetMethod(nombre, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(forma, new object[] { null, null });
-        }
-
         [Fact]
         public void Grabar_crea_el_record_y_se_lee_al_abrir_de_nuevo()
         {
@@ -82,8 +76,8 @@ namespace tests
             new Cautom().GuardadatabinI(new[] { "100", "50.40", "", "", "", "", "" }, "C11" + dt.AnejDETA28, servidor);
             AnejoEI forma = abrir();
 
-            Dialogos.Cerrando(() => manejador(forma, "linkLabel1_LinkClicked"));
-            Dialogos.Cerrando(() => manejador(forma, "linkLabel7_LinkClicked"));
+            Dialogos.Cerrando(() => Manejador.Llama(forma, "linkLabel1_LinkClicked"));
+            Dialogos.Cerrando(() => Manejador.Llama(forma, "linkLabel7_LinkClicked"));
 
             Assert.Equal("150.00", forma.textBox40.Text);
             Assert.Equal("0.00", forma.textBox208.Text);

@@ -38,11 +38,6 @@ namespace tests
 
         static string[] Vacio(int n) { return Enumerable.Repeat("", n).ToArray(); }
 
-        static void Llama(object forma, string handler)
-        {
-            forma.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(forma, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>
         /// A single taxpayer's heading with name, social security, birth date, address and phone.
         /// </summary>
@@ -159,7 +154,7 @@ namespace tests
             contador.textBox12.Text = "2201";
             contador.textBox44.Text = efin;
             contador.textBox18.Text = ptin;
-            Llama(contador, "button1_Click");
+            Manejador.Llama(contador, "button1_Click", null, EventArgs.Empty);
             ClassIRSCHECK chequeo = new ClassIRSCHECK(servidor, "C1", Encabezado());
             chequeo.ESpecialista = "1";
             chequeo.Ano = "2023";
@@ -234,7 +229,7 @@ namespace tests
                 Formadreesstandar forma = null;
                 List<string> dialogos = Dialogos.Cerrando(() =>
                 {
-                    Llama(principal, "menuFormadreesstandar_Click");
+                    Manejador.Llama(principal, "menuFormadreesstandar_Click", null, EventArgs.Empty);
                     forma = (Formadreesstandar)principal.MdiChildren.Single();
                 });
                 Assert.Empty(dialogos);
@@ -277,7 +272,7 @@ namespace tests
             FormPrincipal principal = Principal("calle luna 12", "00926");
             ModuleEF.Queacerdespues = 14;
             ModuleEF.datasalidasyactivadoLth = false;
-            Dialogos.Cerrando(() => Llama(principal, "menuFormadreesstandar_Click"));
+            Dialogos.Cerrando(() => Manejador.Llama(principal, "menuFormadreesstandar_Click", null, EventArgs.Empty));
             forma = (Formadreesstandar)principal.MdiChildren.Single();
             Assert.Equal("ERROR DE CONECTIVIDAD", forma.Controls["TextBox4"].Text);
             forma.Button2.PerformClick();

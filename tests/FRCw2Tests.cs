@@ -50,18 +50,13 @@ namespace tests
             return Dialogos.Cerrando(() => campo<Button>(f, boton).PerformClick());
         }
 
-        static void enlace(Form f, string manejador)
-        {
-            typeof(FRCw2).GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
-        }
-
         /// <summary>
         /// NUEVO, the taxpayer's import link, the amounts and the numbers.
         /// </summary>
         static void entrar(FRCw2 f, string control, string patronal)
         {
             pulsar(f, "button1");
-            enlace(f, "linkLabel4_LinkClicked_1");
+            Manejador.Llama(f, "linkLabel4_LinkClicked_1");
             campo<TextBox>(f, "textBox2").Text = "30000";
             campo<TextBox>(f, "textBox3").Text = "500";
             campo<TextBox>(f, "textBox38").Text = control;
@@ -156,7 +151,7 @@ namespace tests
             FRCw2 f = abrir("1");
             pulsar(f, "button1");
             Assert.True(campo<LinkLabel>(f, "linkLabel1").Visible);
-            Dialogos.Cerrando(() => enlace(f, "linkLabel1_LinkClicked_2"));
+            Dialogos.Cerrando(() => Manejador.Llama(f, "linkLabel1_LinkClicked_2"));
             Assert.Equal("444-55-6666", campo<TextBox>(f, "textBox1").Text);
             Assert.Equal("MARIA", campo<TextBox>(f, "textBox18").Text);
             Assert.Equal("RIVERA", campo<TextBox>(f, "textBox39").Text);
@@ -186,7 +181,7 @@ namespace tests
         public void Importar_el_mismo_comprobante_otra_vez_no_lo_duplica_y_nuevo_toma_el_siguiente()
         {
             FRCw2 f = grabadoyescogido();
-            Dialogos.Cerrando(() => enlace(f, "linkLabel4_LinkClicked_1"));
+            Dialogos.Cerrando(() => Manejador.Llama(f, "linkLabel4_LinkClicked_1"));
             Assert.Single(campo<ComboBox>(f, "comboBox2").Items.Cast<object>());
 
             entrar(f, "987654321", "66-1234567");

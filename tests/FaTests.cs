@@ -39,12 +39,6 @@ namespace tests
             return f;
         }
 
-        static void Llama(fa f, string manejador, object sender, EventArgs e)
-        {
-            typeof(fa).GetMethod(manejador, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(f, new object[] { sender, e });
-        }
-
         /// <summary>
         /// Checks who the row is for, fills the four entry boxes and presses the add button.
         /// </summary>
@@ -116,12 +110,12 @@ namespace tests
         {
             fa f = Abre();
             f.textBox6.Text = "";
-            Llama(f, "textBox3_Enter", f.textBox3, EventArgs.Empty);
+            Manejador.Llama(f, "textBox3_Enter", f.textBox3, EventArgs.Empty);
             Assert.Equal("0.00", f.textBox30.Text);
 
             Assert.Equal(new[] { "Auto Calc Off" }, Pulsa(f.button1));
             f.textBox6.Text = "100";
-            Llama(f, "textBox3_Enter", f.textBox3, EventArgs.Empty);
+            Manejador.Llama(f, "textBox3_Enter", f.textBox3, EventArgs.Empty);
             Assert.Equal("0.00", f.textBox30.Text);
 
             Assert.Equal(new[] { "Auto Calc On" }, Pulsa(f.button1));
@@ -161,7 +155,7 @@ namespace tests
             fa f = Abre();
 
             // Each folder dialog opens on the last year's folder and is accepted.
-            List<string> textos = Dialogos.Cerrando(() => Llama(f, "linkLabel17_LinkClicked", f.linkLabel17, new LinkLabelLinkClickedEventArgs(null)), d =>
+            List<string> textos = Dialogos.Cerrando(() => Manejador.Llama(f, "linkLabel17_LinkClicked", f.linkLabel17, new LinkLabelLinkClickedEventArgs(null)), d =>
             {
                 FolderBrowserDialog carpeta = Dialogos.Dialogo(d) as FolderBrowserDialog;
                 if (carpeta == null) { return false; }
