@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using fenroria;
 using syveza;
 using Xunit;
 
@@ -143,6 +144,29 @@ namespace tests
             Assert.Contains("SS DEL CONTRIBUYENTE", Assert.Single(pulsar(f, "button2")));
             Assert.Equal("", campo<TextBox>(f, "textBox32").Text);
             Assert.False(File.Exists(Path.Combine(servidor, "DATA", "C1W2data.amf")));
+        }
+
+        [Fact]
+        public void Ventana_principal_da_al_W2_el_estado_del_cliente()
+        {
+            new Cautom().GuardadatabinI(new[] { "", "", "", "", "", "0", "1" }, "C1" + new Clasedata().Efile1, servidor);
+            ModuleEF.Servidor = servidor;
+            FormPrincipal principal = new FormPrincipal();
+            abiertas.Add(principal);
+            try
+            {
+                Dialogos.Cerrando(() => principal.Show());
+                principal.escogecliente("C1");
+                principal.menuFRCw2.PerformClick();
+                FRCw2 f = (FRCw2)principal.MdiChildren.Single();
+                pulsar(f, "button1");
+                Assert.True(campo<LinkLabel>(f, "linkLabel1").Visible);
+            }
+            finally
+            {
+                ModuleEF.Servidor = "";
+                ModuleEF.estadopersonalfinalano = "";
+            }
         }
 
         [Fact]

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using fenroria;
 using syveza;
 using Xunit;
 
@@ -140,6 +142,33 @@ namespace tests
             Assert.Equal("75.00", f.textBox27.Text);
             Assert.Equal("BANCO HIPOTECARIO", f.textBox1.Text);
             Assert.Equal("1,000.00", f.textBox6.Text);
+        }
+
+        [Fact]
+        public void Menu_principal_abre_fa_y_su_enlace_de_donativos_trae_la_linea_11()
+        {
+            ModuleEF.Servidor = servidor;
+            FormPrincipal principal = new FormPrincipal();
+            abiertas.Add(principal);
+            try
+            {
+                principal.escogecliente("C9");
+                Dialogos.Cerrando(() => principal.menufa.PerformClick());
+                fa f = (fa)principal.OwnedForms.Single();
+                Dialogos.Cerrando(() => Manejador.Llama(f, "linkLabel2_LinkClicked_1", f.linkLabel2, new LinkLabelLinkClickedEventArgs(null)), d =>
+                {
+                    AnejoAA aa = d as AnejoAA;
+                    if (aa == null) { return false; }
+                    aa.Controls["textBox13"].Text = "525";
+                    aa.Close();
+                    return true;
+                });
+                Assert.Equal("525.00", f.textBox27.Text);
+            }
+            finally
+            {
+                ModuleEF.Servidor = "";
+            }
         }
 
         [Fact]

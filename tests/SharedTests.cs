@@ -114,12 +114,20 @@ namespace tests
             ModuleEF.Servidor = servidor;
             try
             {
-                ModuleEF.cc.GuardadatabinI(new[] { "CLIENTE UNO", "787" }, "C4" + ModuleEF.dt.Intro, servidor);
+                string[] intro = new string[203];
+                intro[0] = "CLIENTE UNO";
+                intro[202] = "X";
+                ModuleEF.cc.GuardadatabinI(intro, "C4" + ModuleEF.dt.Intro, servidor);
                 FormPrincipal principal = new FormPrincipal();
                 principal.escogecliente("C4");
                 Assert.Equal("C4", ModuleEF.clienteauasarse);
                 Assert.Equal("CLIENTE UNO", ModuleEF.heading[0]);
                 Assert.Equal("", ModuleEF.heading[100]);
+                Assert.Equal("X", ModuleEF.heading[202]);
+
+                // A client with no Intro record still gets ModuleEF's 153 slots.
+                principal.escogecliente("C5");
+                Assert.Equal(153, ModuleEF.heading.Length);
             }
             finally
             {

@@ -6,7 +6,8 @@ using syveza;
 namespace fenroria
 {
     /// <summary>
-    /// The main window: an MDI parent whose menu opens each top-level form as its child.
+    /// The main window: an MDI parent whose menu opens each top-level form as its child (fa as
+    /// a window of its own).
     /// </summary>
     public class FormPrincipal : Form
     {
@@ -80,18 +81,19 @@ namespace fenroria
         }
 
         /// <summary>
-        /// Makes the client the one in use and loads its heading from its Intro record.
+        /// Makes the client the one in use and loads its heading (its whole Intro record) and its
+        /// filing status from its Efile1 record.
         /// </summary>
         internal void escogecliente(string cliente)
         {
             ModuleEF.clienteauasarse = cliente.Trim();
-            ModuleEF.heading = new string[153];
-            for (int i = 0; i < ModuleEF.heading.Length; i++) { ModuleEF.heading[i] = ""; }
             string[] intro = ModuleEF.cc.BinRecordLectorI(ModuleEF.clienteauasarse + ModuleEF.dt.Intro, ModuleEF.Servidor);
-            if (intro != null)
-            {
-                Array.Copy(intro, ModuleEF.heading, Math.Min(intro.Length, ModuleEF.heading.Length));
-            }
+            if (intro == null) { intro = new string[0]; }
+            ModuleEF.heading = new string[Math.Max(153, intro.Length)];
+            for (int i = 0; i < ModuleEF.heading.Length; i++) { ModuleEF.heading[i] = ""; }
+            Array.Copy(intro, ModuleEF.heading, intro.Length);
+            ModuleEF.efs = new Efiledataextra(ModuleEF.Servidor, ModuleEF.clienteauasarse);
+            ModuleEF.estadopersonalfinalano = ModuleEF.efs.Estadoprso;
             this.Text = "PLANILLAS - " + ModuleEF.clienteauasarse;
         }
 
@@ -156,6 +158,7 @@ namespace fenroria
             forma.Clientid = ModuleEF.clienteauasarse;
             forma.Servidor = ModuleEF.Servidor;
             forma.Heading = ModuleEF.heading;
+            forma.estadopersonalfinalano = ModuleEF.estadopersonalfinalano;
             abrir(forma);
         }
 
@@ -171,7 +174,11 @@ namespace fenroria
             forma.Servidor = ModuleEF.Servidor;
             forma.Ano = ModuleEF.Ano;
             forma.Heading = ModuleEF.heading;
-            abrir(forma);
+            forma.estadopersonalfinalano = ModuleEF.estadopersonalfinalano;
+            // fa shows its sub-forms modally, which a form with an MDI parent cannot do: it is a
+            // window of its own, owned by this one.
+            forma.Owner = this;
+            forma.Show();
         }
 
         private void menuanejoM_Click(object sender, EventArgs e)

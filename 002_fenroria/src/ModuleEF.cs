@@ -17,8 +17,9 @@ namespace fenroria
     internal sealed class ModuleEF
     {
         /// <summary>
-        /// Sized in the static constructor to 153 elements, indices 0 to 152. Code that indexes
-        /// these arrays must stay within that range.
+        /// Sized in the static constructor to 153 elements, indices 0 to 152; heading takes the
+        /// chosen client's whole Intro record, never fewer. Code that indexes these arrays must
+        /// stay within their length.
         /// </summary>
         internal static string[] w2data;
         internal static string[] heading;
