@@ -84,6 +84,37 @@ namespace tests
             forma.Close();
         }
 
+        /// <summary>
+        /// Opens Detalle 22 (3) from the page, keeps the first two lines it shows, types the
+        /// entries into them and closes it.
+        /// </summary>
+        static string[] Detalle22_3(AnejoEI forma, params string[] entradas)
+        {
+            string[] vistas = null;
+            Dialogos.Cerrando(() => Manejador.Llama(forma, "linkLabel8_LinkClicked"), d =>
+            {
+                if (!(d is Detalle22)) { return false; }
+                vistas = new[] { d.Controls["textBox1"].Text, d.Controls["textBox2"].Text };
+                for (int i = 0; i < entradas.Length; i++) { d.Controls["textBox" + (i + 1)].Text = entradas[i]; }
+                d.Close();
+                return true;
+            });
+            return vistas;
+        }
+
+        [Fact]
+        public void Detalle22_de_una_pagina_nueva_queda_con_ella()
+        {
+            AnejoEI forma = abrir();
+            Detalle22_3(forma, "600", "400");
+            Dialogos.Cerrando(() => forma.button2.PerformClick());
+            Assert.Equal(new[] { "600", "400" }, Detalle22_3(forma));
+
+            Dialogos.Cerrando(() => forma.button1.PerformClick());
+            Assert.Equal(new[] { "", "" }, Detalle22_3(forma));
+            forma.Close();
+        }
+
         [Fact]
         public void El_menu_abre_el_anejo_del_cliente_en_uso()
         {

@@ -23,7 +23,7 @@ namespace tests
             if (Directory.Exists(servidor)) { Directory.Delete(servidor, true); }
         }
 
-        fa Abre()
+        fa Abre(string nacido = "1980")
         {
             fa f = new fa();
             f.Clientid = "C9";
@@ -34,7 +34,7 @@ namespace tests
             // Born in 1980: under 65 and 75.
             f.Heading[40] = "15";
             f.Heading[41] = "6";
-            f.Heading[42] = "1980";
+            f.Heading[42] = nacido;
             f.IngresobrutoajustadoContryb = "20000";
             abiertas.Add(f);
             Assert.Contains(Dialogos.Cerrando(() => f.Show()), t => t.Contains("INTERESES HIPOTECARIOS"));
@@ -122,6 +122,22 @@ namespace tests
 
             Assert.Equal(new[] { "Auto Calc On" }, Pulsa(f.button1));
             Assert.Equal("100.00", f.textBox30.Text);
+        }
+
+        [Fact]
+        public void Intereses_hipotecarios_tienen_su_limite_salvo_de_65_anos_en_adelante()
+        {
+            fa joven = Abre();
+            joven.Ingresobrutoajustado = "20000";
+            joven.textBox6.Text = "12,675.00";
+            Manejador.Llama(joven, "textBox3_Enter", joven.textBox3, EventArgs.Empty);
+            Assert.Equal("6,000.00", joven.textBox149.Text);
+
+            fa mayor = Abre("1950");
+            mayor.Ingresobrutoajustado = "20000";
+            mayor.textBox6.Text = "12,675.00";
+            Manejador.Llama(mayor, "textBox3_Enter", mayor.textBox3, EventArgs.Empty);
+            Assert.Equal("12,675.00", mayor.textBox149.Text);
         }
 
         [Fact]

@@ -183,9 +183,13 @@ namespace syveza
 			}
 		}
 
+		/// <summary>
+		/// Starts a new page under the number GRABAR will give it, so that its detail sheets are
+		/// filed under it from the first entry.
+		/// </summary>
 		private void nuevo()
 		{
-			numeroderecord = "";
+			numeroderecord = numero_maximo_derecord_mas_Uno().ToString();
 			flagnuevorecord = true;
 			textBox24.Text = "";
 			textBox40.Text = "";

@@ -466,11 +466,11 @@ namespace syveza
         }
 
         /// <summary>
-        /// The smaller of two numbers.
+        /// The smaller of a value and its limit; an empty (zero) limit is no limit.
         /// </summary>
         public double retornamenor(double valor1, double valor2, bool opcion)
         {
-            return Math.Min(valor1, valor2);
+            return valor2 == 0 ? valor1 : Math.Min(valor1, valor2);
         }
 
         //--------------------------------------------------------------------
