@@ -212,6 +212,37 @@ namespace tests
         }
 
         [Fact]
+        public void Paginas_y_filas_vuelven_una_vez_con_sus_totales()
+        {
+            anejoM m = Abrir();
+            DosPaginas(m);
+            m.textBox64.Text = "RENTA";
+            m.textBox63.Text = "200";
+            m.button5.PerformClick();
+            m.comboBox1.SelectedItem = "Pagina1";
+            m.textBox64.Text = "LUZ";
+            m.textBox63.Text = "100";
+            m.button5.PerformClick();
+            m.textBox41.Text = "500";
+            m.textBox58.Text = "05/01/2015";
+            m.button2.PerformClick();
+            m.Close();
+
+            anejoM otra = Abrir();
+            Action vuelven = delegate
+            {
+                Assert.Equal(new object[] { "Pagina1", "Pagina2" }, new ArrayList(otra.comboBox1.Items).ToArray());
+                Assert.Equal(2, otra.listView1.Items.Count);
+                Assert.Single(otra.listView2.Items);
+                Assert.Equal("100.00", otra.textBox209.Text);
+                Assert.Equal("500.00", otra.textBox211.Text);
+            };
+            vuelven();
+            otra.menuItem3.PerformClick();
+            vuelven();
+        }
+
+        [Fact]
         public void Sin_contribuyente_ni_conyuge_no_guarda()
         {
             anejoM m = Abrir();

@@ -284,6 +284,7 @@ namespace syveza
 					cadenadinamica.Clear();
 					cadenadinamica.AddRange(cargador);
 					escojerrecordparaupdate();
+					inisialisarelistboxt();
 				}
 				else
 				{
@@ -295,6 +296,8 @@ namespace syveza
 				
 
 				ListViewItem ax ;
+				listView1.Items.Clear();
+				listView2.Items.Clear();
 				string[] almacontablesolocomoreferencia=c.BinRecordLectorI(clien+"1"+dt.AnejoM,Servidor);
 				if(almacontablesolocomoreferencia!=null)
 				{
@@ -347,6 +350,7 @@ namespace syveza
 						}
 					}
 				}
+				sumalistboses();
 
 				this.Text="Anejo M INGRESO DE PROFESIONES Y Comisiones";
 				textBox1.Focus();
