@@ -282,12 +282,23 @@ namespace tests
         }
 
         [Fact]
-        public void Acceso_directo_se_escribe_con_su_destino()
+        public void Acceso_directo_se_escribe_en_el_escritorio()
         {
-            Environment.CurrentDirectory = servidor;
-            List<string> dialogos = Dialogos.Cerrando(() => Moduleshortcut.creashortc("1"));
-            Assert.Empty(dialogos);
-            Assert.Contains("TargetPath=TextBox3.Text", File.ReadAllText(Path.Combine(servidor, "TextBox2.TextTextBox1.Text")));
+            string escritorio = Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR");
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", servidor);
+            try
+            {
+                List<string> dialogos = Dialogos.Cerrando(() => Moduleshortcut.creashortc("1"));
+                Assert.Empty(dialogos);
+                string programa = typeof(Moduleshortcut).Assembly.Location;
+                string acceso = File.ReadAllText(Path.Combine(servidor, "fenroria.lnk"));
+                Assert.Contains("TargetPath=" + programa + Environment.NewLine, acceso);
+                Assert.Contains("WorkingDirectory=" + Path.GetDirectoryName(programa) + Environment.NewLine, acceso);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", escritorio);
+            }
         }
     }
 }

@@ -124,6 +124,40 @@ namespace tests
         }
 
         [Fact]
+        public void Patronos_reabiertos_muestran_todos_y_se_guardan_todos()
+        {
+            FormPatronos f = Patronos();
+            Rejilla(f).Rows.Add("660123456", "ACME", "CALLE 1", "", "SAN JUAN", "PR", "00901", "", "", "", "", "");
+            Rejilla(f).Rows.Add("660654321", "BETA", "CALLE 2", "", "PONCE", "PR", "00731", "", "", "", "", "");
+            f.Close();
+            // Opened twice: the first close must write both employers back.
+            for (int vez = 0; vez < 2; vez++)
+            {
+                FormPatronos otra = Patronos();
+                Assert.Equal("66-0654321", Rejilla(otra).Rows[1].Cells[0].Value);
+                otra.Close();
+            }
+        }
+
+        [Fact]
+        public void Fila_importada_sin_telefono_no_toma_el_de_la_anterior()
+        {
+            Directory.CreateDirectory(servidor);
+            string archivo = Path.Combine(servidor, "patronos.txt");
+            File.WriteAllText(archivo,
+                "660123456\tACME\tCALLE 1\t\tSAN JUAN\tPR\t00901\t787-746-3300\r\n" +
+                "660654321\tBETA\tCALLE 2\t\tPONCE\tPR\t00731\r\n" + new string('\t', 40));
+            FormPatronos f = Patronos();
+            f.Soyredonlysy = true;
+            AbriendoArchivo(archivo, () => Manejador.Llama(f, "button1_Click"));
+            DataGridView g = Rejilla(f);
+            Assert.Equal("787-746-3300", g.Rows[0].Cells[7].Value);
+            Assert.Equal("BETA", g.Rows[1].Cells[1].Value);
+            Assert.Equal("", g.Rows[1].Cells[7].Value.ToString().Trim());
+            f.Close();
+        }
+
+        [Fact]
         public void Pueblo_escogido_o_escrito_se_devuelve_al_OK()
         {
             FormPueblosYdepen p = new FormPueblosYdepen();
@@ -197,6 +231,19 @@ namespace tests
             Click(x, "button2");
             Assert.Equal("", x.adresline1);
             Assert.Equal("", x.adresline2);
+        }
+
+        [Fact]
+        public void Calle_de_tipo_nuevo_no_se_vuelve_Ave()
+        {
+            foreach (string tipo in new[] { "Caleta", "Callejon", "Pasaje", "Patio" })
+            {
+                preguntaDire d = Direccion("5");
+                Llena(d, "25", "Los Pinos");
+                d.Controls["comboBox1"].Text = tipo;
+                Click(d, "button9");
+                Assert.Equal("25 " + tipo + " Los Pinos", d.adresline1);
+            }
         }
 
         [Fact]

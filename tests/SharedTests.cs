@@ -137,9 +137,20 @@ namespace tests
         public void Cantidad_en_palabras()
         {
             ClassNumeroaTexto t = new ClassNumeroaTexto();
-            Assert.Equal(" Trecientos Cuarenta Cinco y 50/100", t.convertEspa("345.50"));
+            Assert.Equal(" Trescientos Cuarenta Cinco y 50/100", t.convertEspa("345.50"));
             Assert.Contains("Forty", t.convertIng("345"));
             Assert.Equal("Maximum conversion limit is 5 digits", t.convertEspa("123456"));
+        }
+
+        [Fact]
+        public void Cantidades_se_escriben_en_ambos_idiomas()
+        {
+            ClassNumeroaTexto t = new ClassNumeroaTexto();
+            string[] cantidades = { "21,000.00", "21.00", "100.00", "1,234.56" };
+            Assert.Equal(new[] { "Veinte  Uno mil  y 00/100", " Veinte Uno y 00/100", " Cien  y 00/100", "Mil  Doscientos Treinta Cuatro y 56/100" },
+                Array.ConvertAll(cantidades, t.convertEspa));
+            Assert.Equal(new[] { "Twenty One thousand  and 00/100", " Twenty One and 00/100", " One Hundred  and 00/100", "One thousand Two Hundred Thirty Four and 56/100" },
+                Array.ConvertAll(cantidades, t.convertIng));
         }
 
         [Fact]
@@ -168,6 +179,13 @@ namespace tests
             Assert.Equal("", ModuleEF.mensage4);
             // An unknown code leaves the last explanation in place.
             Assert.Equal(conocido, ModuleEF.codigoerr1("NOEXISTE"));
+        }
+
+        [Fact]
+        public void Errname_no_se_junta_al_mensaje_anterior()
+        {
+            ModuleEF.codigoerr1("INVFEIN");
+            Assert.StartsWith("Verifique lo siguiente:", (string)ModuleEF.codigoerr1("ERRNAME"));
         }
 
         [Fact]

@@ -23,8 +23,7 @@ namespace syveza
 				cadena="Wrong number of arguments!! Application needs argument...";
 			else
 			{
-				// The cents fraction is built here but is never appended to the English result.
-				string entrada2 =cau.extraecentabos(entrada)+"/100";
+				string entrada2 =" and "+cau.extraecentabos(entrada)+"/100";
 
 				entrada=cau.quitarcentabos(entrada);
 
@@ -50,7 +49,7 @@ namespace syveza
 								j=j%10;
 							switch(j)
 							{
-								case 1:cadena+="One";break;
+								case 1:cadena+=" One";break;
 								case 2:cadena+=" Two";break;
 								case 3:cadena+=" Three";break;
 								case 4:cadena+=" Four";break;
@@ -191,6 +190,7 @@ namespace syveza
 							}
 							break;
 					}
+					cadena=cadena+entrada2;
 				}}
 
 			return cadena;
@@ -224,7 +224,7 @@ namespace syveza
 				else
 				{
 					
-					// Worked example: 345 gives " Trecientos" from the hundreds, " Cuarenta" from
+					// Worked example: 345 gives " Trescientos" from the hundreds, " Cuarenta" from
 					// the tens, " Cinco" from the units, then the cents.
 					switch(ti)
 					{
@@ -236,7 +236,7 @@ namespace syveza
 							switch(i)
 							{
 							
-								case 1:cadena+="Uno";break;
+								case 1:cadena+=" Uno";break;
 								case 2:cadena+=" Dos";break;
 								case 3:cadena+=" Tres";break;
 								case 4:cadena+=" Cuatro";break;
@@ -300,12 +300,12 @@ namespace syveza
 								i22=(i%10000)%1000/100;
 							switch(i22)
 							{
-								case 1:cadena+=" Ciento";goto Segundainicio2;
-								case 2:cadena+=" Docientos";goto Segundainicio2;
-								case 3:cadena+=" Trecientos";goto Segundainicio2;
+								case 1:cadena+=(i%100==0)?" Cien":" Ciento";goto Segundainicio2;
+								case 2:cadena+=" Doscientos";goto Segundainicio2;
+								case 3:cadena+=" Trescientos";goto Segundainicio2;
 								case 4:cadena+=" Cuatrocientos";goto Segundainicio2;
 								case 5:cadena+=" Quinientos";goto Segundainicio2;
-								case 6:cadena+=" Seisciento";goto Segundainicio2;
+								case 6:cadena+=" Seiscientos";goto Segundainicio2;
 								case 7:cadena+=" Setecientos";goto Segundainicio2; 
 								case 8:cadena+=" Ochocientos";goto Segundainicio2;
 								case 9:cadena+=" Novecientos";goto Segundainicio2;
@@ -321,7 +321,7 @@ namespace syveza
 
 							switch(i3)
 							{
-								case 1:cadena+="Mil ";goto EjecutarTresTerceraIni2;
+								case 1:cadena+=(ti==5)?"Uno mil":"Mil ";goto EjecutarTresTerceraIni2;
 								case 2:cadena+="Dos mil";goto EjecutarTresTerceraIni2;
 								case 3:cadena+="Tres mil";goto EjecutarTresTerceraIni2;
 								case 4:cadena+="Cuatro mil";goto EjecutarTresTerceraIni2;

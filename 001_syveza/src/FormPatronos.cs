@@ -162,7 +162,7 @@ namespace syveza
 
         /// <summary>
         /// Loads the saved list into the grid. A record is found by the marker "se34txg" and is
-        /// read as the nine entries after it. The four remaining grid columns are filled with "".
+        /// read as the nine entries after it. The three remaining grid columns are filled with "".
         /// Records whose first entry (the ID) is empty are skipped. If the data ends with fewer
         /// than nine entries after a marker, the indexer throws, the catch shows its message, and
         /// the rows added before that stay in the grid.
@@ -190,7 +190,7 @@ namespace syveza
                     {
                         if ("se34txg" == (cadenadinamica[maestro]).ToString())
                             if (!((cadenadinamica[maestro + 1].ToString()) == ""))
-                                dataGridView1.Rows.Add((cadenadinamica[maestro + 1]).ToString(), (cadenadinamica[maestro + 2]).ToString(), (cadenadinamica[maestro + 3]).ToString(), (cadenadinamica[maestro + 4]).ToString(), (cadenadinamica[maestro + 5]).ToString(), (cadenadinamica[maestro + 6]).ToString(), (cadenadinamica[maestro + 7]).ToString(), (cadenadinamica[maestro + 8]).ToString(), (cadenadinamica[maestro + 9]).ToString(), "", "", "", "");
+                                dataGridView1.Rows.Add((cadenadinamica[maestro + 1]).ToString(), (cadenadinamica[maestro + 2]).ToString(), (cadenadinamica[maestro + 3]).ToString(), (cadenadinamica[maestro + 4]).ToString(), (cadenadinamica[maestro + 5]).ToString(), (cadenadinamica[maestro + 6]).ToString(), (cadenadinamica[maestro + 7]).ToString(), (cadenadinamica[maestro + 8]).ToString(), (cadenadinamica[maestro + 9]).ToString(), "", "", "");
                     }
                 }
             }
@@ -499,6 +499,7 @@ namespace syveza
                                 cellValue = c.quitaletras(cellValue);
                                 dataa[6] = cellValue;
 
+                                dataa[7] = " ";
                                 if (grab[xx + 8] != dt.DSP)
                                 {
                                     cellValue = grab[xx + 8];

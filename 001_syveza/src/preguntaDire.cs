@@ -1212,7 +1212,7 @@ namespace syveza
         {
         }
         /// <summary>
-        /// Returns the input when it matches one of the 16 names below exactly, case included;
+        /// Returns the input when it matches one of the 20 names below exactly, case included;
         /// anything else, an empty string among them, becomes "Ave".
         /// </summary>
         private string verifcalle(string entrada)
@@ -1220,9 +1220,7 @@ namespace syveza
             try
             {
                 bool veri = false;
-                // This list is shorter than comboBox1's items: "Caleta", "Callejon", "Pasaje" and
-                // "Patio" can be picked but come back as "Ave".
-                string[] vectorUbi = new string[16];
+                string[] vectorUbi = new string[20];
                 vectorUbi[0] = "Ave";
                 vectorUbi[1] = "Bda";
                 vectorUbi[2] = "Blvd";
@@ -1239,6 +1237,10 @@ namespace syveza
                 vectorUbi[13] = "Vereda";
                 vectorUbi[14] = "Via";
                 vectorUbi[15] = "Vista";
+                vectorUbi[16] = "Caleta";
+                vectorUbi[17] = "Callejon";
+                vectorUbi[18] = "Pasaje";
+                vectorUbi[19] = "Patio";
 
                 for (int i = 0; i < vectorUbi.Length; i++)
                 {

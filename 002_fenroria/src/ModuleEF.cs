@@ -390,9 +390,7 @@ namespace fenroria
                 }
                 else if (Operators.CompareString(text2, "ERRNAME", false) == 0)
                 {
-                    // This branch builds its text only with +=, so the first piece is joined onto
-                    // whatever mensage1 held before the call.
-                    ModuleEF.mensage1 += "Verifique lo siguiente:";
+                    ModuleEF.mensage1 = "Verifique lo siguiente:";
                     ModuleEF.mensage1 += "• Que el número de identificación haya sido ingresado correctamente.";
                     ModuleEF.mensage1 += "• Que el nombre del contribuyente ingresado en el programa (en caso de individuos, nombre con dos apellidos) concuerde con el nombre según el Certificado de Nacimiento o la tarjeta del seguro social.";
                     ModuleEF.mensage1 += "• Que no haya dejado espacio antes del nombre (en caso de individuos, antes del nombre y apellidos) ya que el espacio cuenta como un caracter.";

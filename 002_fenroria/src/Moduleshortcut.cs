@@ -3,6 +3,7 @@ using IWshRuntimeLibrary;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
+using System.IO;
 
 namespace fenroria
 {
@@ -21,9 +22,7 @@ namespace fenroria
                 string path = MyProject.Application.Info.DirectoryPath;
                 string path2 = MyProject.Computer.FileSystem.SpecialDirectories.Desktop;
                 IWshShell3 iWshShell = new WshShellClass();
-                // CreateShortcut receives this literal string as the .lnk path, so the file
-                // location does not depend on path or path2.
-                IWshShortcut iWshShortcut = (IWshShortcut)iWshShell.CreateShortcut("TextBox2.TextTextBox1.Text");
+                IWshShortcut iWshShortcut = (IWshShortcut)iWshShell.CreateShortcut(Path.Combine(path2, MyProject.Application.Info.AssemblyName + ".lnk"));
                 string text = Conversions.ToString("");
 
                 iWshShortcut.Arguments = text;
@@ -36,10 +35,10 @@ namespace fenroria
                 string text4 = Conversions.ToString("");
 
                 iWshShortcut.RelativePath = text4;
-                string text5 = "TextBox3.Text";
+                string text5 = Path.Combine(path, MyProject.Application.Info.AssemblyName + ".exe");
 
                 iWshShortcut.TargetPath = text5;
-                string text6 = Conversions.ToString("");
+                string text6 = path;
 
                 iWshShortcut.WorkingDirectory = text6;
                 // The shortcut file is written to disk only here. If any step before this throws,
