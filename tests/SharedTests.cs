@@ -154,10 +154,14 @@ namespace tests
         public void Cantidades_se_escriben_en_ambos_idiomas()
         {
             ClassNumeroaTexto t = new ClassNumeroaTexto();
-            string[] cantidades = { "21,000.00", "21.00", "100.00", "1,234.56" };
-            Assert.Equal(new[] { "Veinte  Uno mil  y 00/100", " Veinte Uno y 00/100", " Cien  y 00/100", "Mil  Doscientos Treinta Cuatro y 56/100" },
+            string[] cantidades = { "21,000.00", "21.00", "100.00", "1,234.56", "15,000.00", "16,000.00", "10,000.00", "31,000.00", "41,500.25" };
+            Assert.Equal(new[] { "Veinte  Uno mil  y 00/100", " Veinte Uno y 00/100", " Cien  y 00/100", "Mil  Doscientos Treinta Cuatro y 56/100",
+                " Quince mil  y 00/100", " Dieciseis mil  y 00/100", " Diez mil  y 00/100", "Treinta  Uno mil  y 00/100",
+                "Cuarenta  Uno mil Quinientos  y 25/100" },
                 Array.ConvertAll(cantidades, t.convertEspa));
-            Assert.Equal(new[] { "Twenty One thousand  and 00/100", " Twenty One and 00/100", " One Hundred  and 00/100", "One thousand Two Hundred Thirty Four and 56/100" },
+            Assert.Equal(new[] { "Twenty One thousand  and 00/100", " Twenty One and 00/100", " One Hundred  and 00/100", "One thousand Two Hundred Thirty Four and 56/100",
+                " Fifteen thousand  and 00/100", " Sixteen thousand  and 00/100", " Ten thousand  and 00/100", "Thirty One thousand  and 00/100",
+                "Forty One thousand Five Hundred  and 25/100" },
                 Array.ConvertAll(cantidades, t.convertIng));
         }
 

@@ -180,7 +180,7 @@ namespace syveza
 									break;
 								case 2:cadena+="Twenty ";goto EjecutarCuatroyDespues;
 								case 3:cadena+="Thirty ";goto EjecutarCuatroyDespues;
-								case 4:cadena+="Fourty ";goto EjecutarCuatroyDespues;
+								case 4:cadena+="Forty ";goto EjecutarCuatroyDespues;
 								case 5:cadena+="Fifty ";goto EjecutarCuatroyDespues;
 								case 6:cadena+="Sixty ";goto EjecutarCuatroyDespues;
 								case 7:cadena+="Seventy ";goto EjecutarCuatroyDespues;
@@ -350,18 +350,18 @@ namespace syveza
 										case 2:cadena+=" Doce mil";goto EjecutarTresTerceraIni2;
 										case 3:cadena+=" Trece mil";goto EjecutarTresTerceraIni2;
 										case 4:cadena+=" Catorce mil";goto EjecutarTresTerceraIni2;
-										case 5:cadena+=" Quincemil mil";goto EjecutarTresTerceraIni2;
-										case 6:cadena+=" Dieseis mil";goto EjecutarTresTerceraIni2;
+										case 5:cadena+=" Quince mil";goto EjecutarTresTerceraIni2;
+										case 6:cadena+=" Dieciseis mil";goto EjecutarTresTerceraIni2;
 										case 7:cadena+=" Diecisiete mil";goto EjecutarTresTerceraIni2;
 										case 8:cadena+=" Dieciocho mil";goto EjecutarTresTerceraIni2;
 										case 9:cadena+=" Diecinueve mil";goto EjecutarTresTerceraIni2;
-										case 0:cadena+=" Dies mil";goto EjecutarTresTerceraIni2;
+										case 0:cadena+=" Diez mil";goto EjecutarTresTerceraIni2;
 						
 									}
 							break;
 
 								case 2:cadena+="Veinte  ";goto EjecutarCuatroyDespues2;
-								case 3:cadena+="Trenta  ";goto EjecutarCuatroyDespues2;
+								case 3:cadena+="Treinta  ";goto EjecutarCuatroyDespues2;
 								case 4:cadena+="Cuarenta  ";goto EjecutarCuatroyDespues2;
 								case 5:cadena+="Cincuenta  ";goto EjecutarCuatroyDespues2;
 								case 6:cadena+="Sesenta  ";goto EjecutarCuatroyDespues2;
