@@ -111,8 +111,7 @@ namespace tests
                 "660123456\tACME, INC.\tCALLE Ñ\tAPT 2\tSAN JUAN\tPR\t00901\t787-555-1234" + vacias + "\r\n");
             FormPatronos f = Patronos();
             f.Soyredonlysy = true;
-            MethodInfo importar = typeof(FormPatronos).GetMethod("button1_Click", BindingFlags.NonPublic | BindingFlags.Instance);
-            List<string> textos = AbriendoArchivo(archivo, () => importar.Invoke(f, new object[] { null, EventArgs.Empty }));
+            List<string> textos = AbriendoArchivo(archivo, () => Manejador.Llama(f, "button1_Click", null, EventArgs.Empty));
 
             Assert.Equal(new[] { "RECUERDE QUE LA ESTRUCTURA DEL ARCHIVO DEBERA SEPARAR LAS COLUMNAS POR TAB", "DATA IMPORTADA" }, textos);
             DataGridView g = Rejilla(f);
