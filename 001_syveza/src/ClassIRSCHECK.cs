@@ -173,10 +173,10 @@ namespace syveza
                 if (Heading[49]!= "" && !DateTime.IsLeapYear(c.tranformacadeainte(Heading[49])) && "02-29" == Heading[48] + "-" + Heading[47]) { pos++; condicion[pos] = "---------------------------------------------------------------------------------------------------"; val_inicia = false; pos++; condicion[pos] = "PLANILLA INVALIDA DATA FECHA NACIMIENTO INICIO igual a 29 02 SISTEMA NO LA ACEPTA"; }
                 val_ini = false;
                 if (this.Heading[28]== "" ) { val_ini = true; }
-                if (this.Heading[24]+"  "+this.Heading[23] == "" ) { val_ini = true; }
-                if (this.Heading[22] + "  " + this.Heading[29] == "") { val_ini = true; }
+                if ((this.Heading[24]+"  "+this.Heading[23]).Trim() == "" ) { val_ini = true; }
+                if ((this.Heading[22] + "  " + this.Heading[29]).Trim() == "") { val_ini = true; }
                 if (this.Heading[4]== "" ) { val_ini = true; }
-                if (this.Heading[76]+"  " + this.Heading[74] + "  " + this.Heading[6]+"-"+this.Heading[83] == "") { val_ini = true; }
+                if ((this.Heading[76] + this.Heading[74] + this.Heading[6] + this.Heading[83]).Trim() == "") { val_ini = true; }
                 if (val_ini == true) { pos++; condicion[pos] = "---------------------------------------------------------------------------------------------------"; val_inicia = false; pos++; condicion[pos] = "PLANILLA INVALIDA DATA INICIO EN BLANCO  "; }
                 // At least one of indexes 201 and 202 must be "1" to mark which phone is primary.
                 i = 0;
