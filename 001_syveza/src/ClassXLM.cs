@@ -878,9 +878,9 @@ namespace syveza
                         }
                         escritor.WriteEndElement();
                     }
+                    dato = contador[5];
                     if (!ExtranjeroSi)
                     {
-                        dato = contador[5];
                         if (dato.Trim() != "")
                         {
                             escritor.WriteElementString("PhoneNum", dato.Replace("-", ""));
@@ -957,9 +957,9 @@ namespace syveza
                         escritor.WriteElementString("DepositorAccountNum", dato);
                         escritor.WriteElementString("BankAccountDataCapturedTs", fc.fechahuyJUlian());
                     }
+                    dato = c.tbd(heding[2] + heding[26]);
                     if (!ExtranjeroSi)
                     {
-                        dato = c.tbd(heding[2] + heding[26]);
                         if (dato != "")
                         {
                             escritor.WriteElementString("CellPhoneNum", heding[2].Replace("-", "") + heding[26].Replace("-", ""));
@@ -1131,15 +1131,14 @@ namespace syveza
                             if (tieneSE)
                             {
                                 documentos++;
+                                referenciaSE = referenciaSE + " docuiddese" + i.ToString();
                             }
                         }
                     }
-                    // tieneSE holds only the result for the last SE record, so the reference is
-                    // set only when that record has data. Its suffix is the running document count
-                    // at that point.
-                    if (tieneSE)
+                    // The reference lists the documentId of every SE record that has data.
+                    if (referenciaSE != "")
                     {
-                        referenciaSE = "RefercenceSSEid" + documentos.ToString();
+                        referenciaSE = referenciaSE.Trim();
                     }
                 }
 
@@ -1154,9 +1153,10 @@ namespace syveza
                             if (bnn)
                             {
                                 documentos++;
+                                referenciaAnejoC = referenciaAnejoC + " ScheduleC" + i.ToString();
                             }
                         }
-                        referenciaAnejoC = "RefercenceSCid0";
+                        referenciaAnejoC = referenciaAnejoC.Trim();
                     }
                 }
 
@@ -1185,7 +1185,7 @@ namespace syveza
 
                 bool fallecidoPrincipal = false;
                 bool fallecidoConyuge = false;
-                if (hojaTrabajo[49] == "1")
+                if (hojaTrabajo != null && hojaTrabajo[49] == "1")
                 {
                     escritor.WriteElementString("SpanishLanguageInd", "X");
                 }
@@ -1403,7 +1403,7 @@ namespace syveza
                     dato = c.quitaIRSLetrasEspeciales(forma1040cb[33]);
                     if (dato != "")
                     {
-                        escritor.WriteElementString("ThirdPartyDesigneeNm", c.Formatint2(dato));
+                        escritor.WriteElementString("ThirdPartyDesigneeNm", dato.Trim());
                     }
                     dato = forma1040cb[34];
                     if (dato != "")
@@ -2294,7 +2294,9 @@ namespace syveza
                 escritor.WriteElementString("Timestamp", "2001-12-17T09:30:47Z");
                 escritor.WriteStartElement("OriginManifest");
                 escritor.WriteAttributeString("itemCount", "1");
-                escritor.WriteElementString("ItemReference", "contentLocation", ubicacionContenido);
+                escritor.WriteStartElement("ItemReference");
+                escritor.WriteAttributeString("contentLocation", ubicacionContenido);
+                escritor.WriteEndElement();
                 escritor.WriteEndElement();
                 escritor.WriteStartElement("Originator");
                 escritor.WriteElementString("EFIN", "1252e");
@@ -2337,6 +2339,7 @@ namespace syveza
                 escritor = XmlWriter.Create("1" + achivoaguardar, ajustes);
                 escritor.WriteStartElement("ReturnData", "http://www.irs.gov/efile");
                 escritor.WriteAttributeString("documentCount", "1");
+                escritor.WriteAttributeString("xmlns", "xsi", null, "http://www.w3.org/2001/XMLSchema-instance");
                 if (planilla == 1)
                 {
                     escritor.WriteAttributeString("xsi", "schemaLocation", null, "http://www.irs.gov/efile ReturnData940PR.xsd");
@@ -2345,7 +2348,6 @@ namespace syveza
                 {
                     escritor.WriteAttributeString("xsi", "schemaLocation", null, "http://www.irs.gov/efile ReturnData941PR.xsd");
                 }
-                escritor.WriteAttributeString("xmlns", "xsi", null, "http://www.w3.org/2001/XMLSchema-instance");
                 escritor.WriteElementString("ContentLocation", ubicacionContenido);
                 escritor.WriteStartElement("ReturnHeader94x");
                 escritor.WriteAttributeString("documentId", "nombredocum");
