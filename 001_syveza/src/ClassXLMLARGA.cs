@@ -356,9 +356,8 @@ namespace syveza
                             if (qeee == "w")
                             {
                                 // A 1099 pension must show no tax withheld. A positive amount at
-                                // offset 118 raises an exception, but the empty catch at the end
-                                // of the method swallows it, so the partly written ScheduleH stays
-                                // open in the output.
+                                // offset 118 raises an exception, which the catch at the end of
+                                // the method passes on to the caller.
                                 dato = "1099";
                                 wlm.WriteValue(dato);
                                 if (qeee == "w")
@@ -724,7 +723,7 @@ namespace syveza
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -1383,9 +1382,8 @@ namespace syveza
                     wlm.WriteEndElement();
                 }
                 // This spouse branch mirrors the taxpayer branch with R1Sps_ element names. It
-                // differs in several ways: the owner offset is 130 for type 1 and 100 for every
-                // other type, a type 3 (480f) record is not relabeled and carries forward the
-                // previous label, and the name field is read from offset 276 or 376.
+                // differs in that the owner offset is 130 for type 1 and 100 for every other
+                // type.
                 if (contribuyentequeletoca == "2")
                 {
                     long[] tdetottarjks = new long[10];
@@ -1451,6 +1449,10 @@ namespace syveza
                                     {
                                         salida = "K1";
                                     }
+                                    if (tipoforma == 3)
+                                    {
+                                        salida = "F";
+                                    }
                                     // tipoforma is never set to 4 in this method, so the IGN label
                                     // is never produced here.
                                     if (tipoforma == 4)
@@ -1512,11 +1514,11 @@ namespace syveza
 
                                     if (tipoforma == 1)
                                     {
-                                        dato = datasr1[i + 376];
+                                        dato = datasr1[i + 301];
                                     }
                                     else
                                     {
-                                        dato = datasr1[i + 276];
+                                        dato = datasr1[i + 201];
                                     }
                                     wlm.WriteElementString("R1Sps_P1_Name", dato);
                                     wlm.WriteElementString("R1Sps_P1_IDType", "FEIN");
@@ -2067,14 +2069,13 @@ namespace syveza
                     acumdadx = new long[16];
                     acumdadx1 = new long[16];
                     // The statement is written only when the matched sum is above zero. The
-                    // writing loop below then emits every DSP row in the file, not only the
-                    // matched rows.
+                    // writing loop below then emits only the matched rows.
                     if (deducntot > 0)
                     {
                         wlm.WriteStartElement("Statement4");
                         for (int i = 0; i < Statement4.Length; i++)
                         {
-                            if (DSP == Statement4[i])
+                            if (DSP == Statement4[i] && quita == Statement4[i + 3])
                             {
                                 wlm.WriteStartElement("Detail");
                                 if (contrybuyocony == "1")
