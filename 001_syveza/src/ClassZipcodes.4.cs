@@ -2033,7 +2033,7 @@ namespace syveza
 			}
 			if (zip == "10956")
 			{
-				salida[0] = "New";
+				salida[0] = "New City";
 				salida[1] = "NY";
 			}
 			if (zip == "10958")
@@ -2237,7 +2237,7 @@ namespace syveza
 			}
 			if (zip == "11101")
 			{
-				salida[0] = "Long Island";
+				salida[0] = "Long Island City";
 				salida[1] = "NY";
 			}
 			if (zip == "11102")
@@ -2262,12 +2262,12 @@ namespace syveza
 			}
 			if (zip == "11109")
 			{
-				salida[0] = "Long Island";
+				salida[0] = "Long Island City";
 				salida[1] = "NY";
 			}
 			if (zip == "11120")
 			{
-				salida[0] = "Long Island";
+				salida[0] = "Long Island City";
 				salida[1] = "NY";
 			}
 			if (zip == "11201")
@@ -2742,17 +2742,17 @@ namespace syveza
 			}
 			if (zip == "11531")
 			{
-				salida[0] = "Garden";
+				salida[0] = "Garden City";
 				salida[1] = "NY";
 			}
 			if (zip == "11535")
 			{
-				salida[0] = "Garden";
+				salida[0] = "Garden City";
 				salida[1] = "NY";
 			}
 			if (zip == "11536")
 			{
-				salida[0] = "Garden";
+				salida[0] = "Garden City";
 				salida[1] = "NY";
 			}
 			if (zip == "11542")
@@ -2887,7 +2887,7 @@ namespace syveza
 			}
 			if (zip == "11599")
 			{
-				salida[0] = "Garden";
+				salida[0] = "Garden City";
 				salida[1] = "NY";
 			}
 			if (zip == "11690")
@@ -6064,7 +6064,7 @@ namespace syveza
 			}
 			if (zip == "13790")
 			{
-				salida[0] = "Johnson";
+				salida[0] = "Johnson City";
 				salida[1] = "NY";
 			}
 			if (zip == "13794")
