@@ -248,10 +248,9 @@ namespace syveza
             }
             if (zip == "44280")
             {
-                // This value ends with an ordinary trailing space, so it is not equal to "Valley"
-                // unless it is trimmed. Several shortened names below, such as "Beach ", "Crown "
-                // and "Union ", have the same trailing space.
-                salida[0] = "Valley ";
+                // This value holds the full town name, ending in "City". Several names below, such
+                // as "Beach City", "Crown City" and "Union City", end the same way.
+                salida[0] = "Valley City";
                 salida[1] = "OH";
             }
             if (zip == "44282")
@@ -561,7 +560,7 @@ namespace syveza
             }
             if (zip == "44608")
             {
-                salida[0] = "Beach ";
+                salida[0] = "Beach City";
                 salida[1] = "OH";
             }
             if (zip == "44609")
@@ -691,10 +690,9 @@ namespace syveza
             }
             if (zip == "44656")
             {
-                // This value has a non-breaking space both before and after the word, plus a
-                // trailing ordinary space. An exact comparison against "Mineral" fails, so trim it
-                // before comparing or displaying.
-                salida[0] = "\u00A0Mineral\u00A0 ";
+                // This value has a leading non-breaking space, like the other names starting with
+                // M, followed by the full town name.
+                salida[0] = "\u00A0Mineral City";
                 salida[1] = "OH";
             }
             if (zip == "44657")
@@ -1284,9 +1282,9 @@ namespace syveza
             }
             if (zip == "45120")
             {
-                // The stored name is "Feli" as written; any lookup or display shows exactly this
-                // text.
-                salida[0] = "Feli";
+                // The stored name is "Felicity" as written; any lookup or display shows exactly
+                // this text.
+                salida[0] = "Felicity";
                 salida[1] = "OH";
             }
             if (zip == "45123")
@@ -1896,7 +1894,7 @@ namespace syveza
             }
             if (zip == "45390")
             {
-                salida[0] = "Union ";
+                salida[0] = "Union City";
                 salida[1] = "OH";
             }
             if (zip == "45401")
@@ -2091,7 +2089,7 @@ namespace syveza
             }
             if (zip == "45623")
             {
-                salida[0] = "Crown ";
+                salida[0] = "Crown City";
                 salida[1] = "OH";
             }
             if (zip == "45629")
@@ -2271,7 +2269,7 @@ namespace syveza
             }
             if (zip == "45727")
             {
-                salida[0] = "Dexter ";
+                salida[0] = "Dexter City";
                 salida[1] = "OH";
             }
             if (zip == "45735")
@@ -2541,9 +2539,9 @@ namespace syveza
             }
             if (zip == "45864")
             {
-                // This value is wrapped like "Mineral" above, with a non-breaking space before and
-                // after plus a trailing space.
-                salida[0] = "\u00A0Miller\u00A0 ";
+                // This value has the same form as "Mineral City" above, with a leading
+                // non-breaking space before the full town name.
+                salida[0] = "\u00A0Miller City";
                 salida[1] = "OH";
             }
             if (zip == "45867")
@@ -3303,14 +3301,14 @@ namespace syveza
             }
             if (zip == "46360")
             {
-                // This value has the same wrapped form: a leading non-breaking space, then a
-                // non-breaking and an ordinary space after the word.
-                salida[0] = "\u00A0Michigan\u00A0 ";
+                // This value has the same form: a leading non-breaking space, then the full town
+                // name.
+                salida[0] = "\u00A0Michigan City";
                 salida[1] = "IN";
             }
             if (zip == "46361")
             {
-                salida[0] = "\u00A0Michigan\u00A0 ";
+                salida[0] = "\u00A0Michigan City";
                 salida[1] = "IN";
             }
             if (zip == "46371")
@@ -3965,7 +3963,7 @@ namespace syveza
             }
             if (zip == "46933")
             {
-                salida[0] = "Gas ";
+                salida[0] = "Gas City";
                 salida[1] = "IN";
             }
             if (zip == "46937")
@@ -4075,7 +4073,7 @@ namespace syveza
             }
             if (zip == "46985")
             {
-                salida[0] = "Star ";
+                salida[0] = "Star City";
                 salida[1] = "IN";
             }
             if (zip == "46990")
@@ -4520,7 +4518,7 @@ namespace syveza
             }
             if (zip == "47327")
             {
-                salida[0] = "Cambridge ";
+                salida[0] = "Cambridge City";
                 salida[1] = "IN";
             }
             if (zip == "47331")
@@ -4540,7 +4538,7 @@ namespace syveza
             }
             if (zip == "47341")
             {
-                salida[0] = "Fountain ";
+                salida[0] = "Fountain City";
                 salida[1] = "IN";
             }
             if (zip == "47344")
@@ -4600,7 +4598,7 @@ namespace syveza
             }
             if (zip == "47368")
             {
-                salida[0] = "Parker ";
+                salida[0] = "Parker City";
                 salida[1] = "IN";
             }
             if (zip == "47369")
@@ -4640,7 +4638,7 @@ namespace syveza
             }
             if (zip == "47390")
             {
-                salida[0] = "Union ";
+                salida[0] = "Union City";
                 salida[1] = "IN";
             }
             if (zip == "47392")
@@ -4890,7 +4888,7 @@ namespace syveza
             }
             if (zip == "47552")
             {
-                salida[0] = "Lincoln ";
+                salida[0] = "Lincoln City";
                 salida[1] = "IN";
             }
             if (zip == "47553")
@@ -4940,7 +4938,7 @@ namespace syveza
             }
             if (zip == "47586")
             {
-                salida[0] = "Tell ";
+                salida[0] = "Tell City";
                 salida[1] = "IN";
             }
             if (zip == "47588")
@@ -5040,7 +5038,7 @@ namespace syveza
             }
             if (zip == "47660")
             {
-                salida[0] = "Oakland ";
+                salida[0] = "Oakland City";
                 salida[1] = "IN";
             }
             if (zip == "47670")
@@ -6022,14 +6020,14 @@ namespace syveza
             }
             if (zip == "48135")
             {
-                // This value has a trailing space, like the other shortened names; both 48135 and
-                // 48136 produce this same string.
-                salida[0] = "Garden ";
+                // This value holds the full town name, like the other names ending in "City"; both
+                // 48135 and 48136 produce this same string.
+                salida[0] = "Garden City";
                 salida[1] = "MI";
             }
             if (zip == "48136")
             {
-                salida[0] = "Garden ";
+                salida[0] = "Garden City";
                 salida[1] = "MI";
             }
             if (zip == "48139")
@@ -6594,7 +6592,7 @@ namespace syveza
             }
             if (zip == "48416")
             {
-                salida[0] = "Brown ";
+                salida[0] = "Brown City";
                 salida[1] = "MI";
             }
             if (zip == "48421")
@@ -6659,7 +6657,7 @@ namespace syveza
             }
             if (zip == "48444")
             {
-                salida[0] = "Imlay ";
+                salida[0] = "Imlay City";
                 salida[1] = "MI";
             }
             if (zip == "48446")
