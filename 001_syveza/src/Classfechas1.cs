@@ -2176,10 +2176,10 @@ namespace syveza
                 pasa[1] = this.verifMes(pasa[1]);
                 pasa[0] = this.verifDia(pasa[0], pasa[1]);
 
-                // Padding runs after validation, so a rejected day or month becomes "00" here
-                // rather than staying empty.
-                pasa[1] = pasa[1].PadLeft(2, '0');
-                pasa[0] = pasa[0].PadLeft(2, '0');
+                // Padding runs after validation and skips a rejected day or month, so it stays
+                // empty.
+                pasa[1] = pasa[1] == "" ? "" : pasa[1].PadLeft(2, '0');
+                pasa[0] = pasa[0] == "" ? "" : pasa[0].PadLeft(2, '0');
 
                 if (anoseverotru)
                 {
@@ -2234,8 +2234,8 @@ namespace syveza
                 pasa[1] = this.verifDia(pasa[1], pasa[0]);
 
 
-                pasa[0] = pasa[0].PadLeft(2, '0');
-                pasa[1] = pasa[1].PadLeft(2, '0');
+                pasa[0] = pasa[0] == "" ? "" : pasa[0].PadLeft(2, '0');
+                pasa[1] = pasa[1] == "" ? "" : pasa[1].PadLeft(2, '0');
 
                 if (anoseverotru)
                 {
@@ -3120,7 +3120,7 @@ namespace syveza
 
                             // In mode 0, the same second field in the same year counts as within
                             // six months.
-                            if (atrkm8 == diodajl)
+                            else if (atrkm8 == diodajl)
                             {
                                 eltru = true;
                             }
