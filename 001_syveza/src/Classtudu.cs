@@ -138,7 +138,7 @@ namespace syveza
 
                 // Adding 1 skips the space the line broke on. Example with margin 5 and "aaa bbb
                 // ccc": the lines are "aaa" and "bbb", and "ccc" is added as the tail.
-                start = end + 1;
+                start = text[end] == ' ' ? end + 1 : end;
             }
             // The tail is added only if characters are left, so a text that ends right at a break
             // adds no empty line.
