@@ -103,18 +103,18 @@ namespace syveza
             {
             XmlReaderSettings settings = new XmlReaderSettings();
             XmlSchema ew = new XmlSchema();
-            // The schema is matched against this target namespace, and SourceUri records where it
+            // The loaded schema keeps its own target namespace, and SourceUri records where it
             // came from.
             ew.TargetNamespace = "PR482_2015";
 
             ew.SourceUri = urchema;
-            settings.Schemas.Add(ew);
+            settings.Schemas.Add(null, urchema);
             // Warnings are passed to the validation handler too, not only errors.
             settings.ValidationFlags = XmlSchemaValidationFlags.ReportValidationWarnings;
             settings.ValidationType = ValidationType.Schema;
-            // Events from this check go to the static handler below, so ErrorMessage and
-            // ErrorsCount are not updated by this method.
-            settings.ValidationEventHandler += new ValidationEventHandler(booksSettingsValidationEventHandler);
+            // Events from this check go to ValidationHandler above, so ErrorMessage and
+            // ErrorsCount record them.
+            settings.ValidationEventHandler += new ValidationEventHandler(ValidationHandler);
 
             // Validation happens only while the document is read, so the loop reads every node to
             // the end.
