@@ -557,8 +557,15 @@ namespace syveza
                     if (cadenadinamica[tt1].ToString() == dt.DSP && cadenadinamica[tt1 + 40].ToString() == recordpornumero)
                     {
                         comboBox2.Items.Remove("COMPROBANTE" + numeroderecordActual);
-                        // Removes 179 entries, starting at the marker.
-                        cadenadinamica.RemoveRange(tt1, 179);
+                        // Removes the record: the marker and every entry up to the next marker
+                        // or the end of the list (a record from the form has 202 entries, an
+                        // imported one 299).
+                        int fin = tt1 + 1;
+                        while (fin < cadenadinamica.Count && cadenadinamica[fin].ToString() != dt.DSP)
+                        {
+                            fin++;
+                        }
+                        cadenadinamica.RemoveRange(tt1, fin - tt1);
 
                         label23.Visible = true;
                         Cotry1Conyuge2 = "";
