@@ -9,6 +9,7 @@ namespace syveza
   {
     public bool AImportarcomprov(string[] dataaimp)
     {
+      int inicio = -1;
       try
       {
         string str1 = dataaimp[20];
@@ -85,6 +86,7 @@ namespace syveza
         if (flag2)
         {
           this.numeroderecordActual = this.numero_maximo_derecord_mas_Uno().ToString();
+          inicio = this.cadenadinamica.Count;
           this.cadenadinamica.Add((object) this.dt.DSP);
           this.cadenadinamica.Add((object) this.textBox1.Text);
           this.cadenadinamica.Add((object) dataaimp[34]);
@@ -292,6 +294,7 @@ namespace syveza
           this.cadenadinamica.Add((object) "0");
           for (int index = 0; index < 100; ++index)
             this.cadenadinamica.Add((object) "");
+          inicio = -1;
           flag1 = true;
         }
         if (flag1)
@@ -307,6 +310,8 @@ namespace syveza
       }
       catch (Exception ex)
       {
+        if (inicio >= 0 && this.cadenadinamica.Count > inicio)
+          this.cadenadinamica.RemoveRange(inicio, this.cadenadinamica.Count - inicio);
         this.c.trampa(1, "forma generica guarda lista" + ex.Message);
         MessageBox.Show("Data no creada exitosamente.");
         return false;
