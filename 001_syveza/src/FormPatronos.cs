@@ -424,9 +424,8 @@ namespace syveza
         /// Imports employers from a tab-separated text file. A record starts at a dt.DSP token. The
         /// tokens after it are, in order: ID, name, address 1, address 2, city, state, postal code,
         /// and an optional phone. The phone is taken only when the token after the postal code is
-        /// not the next marker. Markers in the last 40 tokens are never examined, so a file with 40
-        /// tokens or fewer imports nothing. Rows are appended, with no check against IDs already in
-        /// the grid.
+        /// not the next marker and the file has not ended; otherwise the phone is left blank. Rows
+        /// are appended, with no check against IDs already in the grid.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -448,9 +447,9 @@ namespace syveza
                     String[] dataa = new String[dataGridView1.Columns.Count];
                     for (int iz = 0; iz < dataa.Length; iz++)
                         dataa[iz] = " ";
-                    // The 40-token margin keeps the reads up to xx + 8 inside the array for every
-                    // marker the loop examines.
-                    int f = grab.Length - 40;
+                    // Only markers followed by at least seven tokens are examined, so the reads up
+                    // to xx + 7 stay inside the array.
+                    int f = grab.Length - 7;
                     {
                         for (int xx = 0; xx < f; xx++)
                             if (grab[xx] == dt.DSP)
@@ -500,7 +499,7 @@ namespace syveza
                                 dataa[6] = cellValue;
 
                                 dataa[7] = " ";
-                                if (grab[xx + 8] != dt.DSP)
+                                if (xx + 8 < grab.Length && grab[xx + 8] != dt.DSP)
                                 {
                                     cellValue = grab[xx + 8];
                                     cellValue = c.quitaletras(cellValue);
