@@ -529,9 +529,14 @@ namespace syveza
                     }
 
                 }
-                // If no record carried dt.DSP, the keys are missing and the SortedList indexer
-                // returns null. ToString then throws, and the catch skips everything below. The
-                // eight empty strings keep "perdidaanosant" at index 32 of the array.
+                // If no record carried dt.DSP, the keys are filled with "0" here so the array
+                // below can still be built. The eight empty strings keep "perdidaanosant" at index
+                // 32 of the array.
+                if (DireccionesDeanejos.Count == 0)
+                {
+                    foreach (string k in new string[] { "ventabruta", "salarios", "comisionesnegocio", "nomina", "penciones", "ingresodiferido", "hospitalario", "interesesdeudaneg", "renta", "contribucionesprop", "patenteslic", "reparaciones", "carro", "luzaguatelf", "seguros", "anuncios", "viajes", "mitadcomida", "servprof", "materialesefectos", "depresiacion", "deudasincobrables", "otros", "totalgastocomida", "perdidaanosant" })
+                    { DireccionesDeanejos[k] = "0"; }
+                }
                 string[] ss ={  DireccionesDeanejos["ventabruta"].ToString(),
 DireccionesDeanejos["salarios"].ToString(),
 DireccionesDeanejos["comisionesnegocio"].ToString(),
@@ -736,7 +741,7 @@ DireccionesDeanejos["perdidaanosant"].ToString()
                             // 18ENE2019
                             if (cadenadinamica[Solicita + 37].ToString() != "1")
                             {
-                                if (c.tranformacadealong(cadenadinamica[Solicita + 9].ToString()) < 0)
+                                if (c.tranformacadealong(cadenadinamica[Solicita + 113].ToString()) < 0)
                                 { if (!Callatetrue) { MessageBox.Show("Si no es la industria principal\n no puede declarar perdidas"); } }
                                 else
                                 {
@@ -747,6 +752,7 @@ DireccionesDeanejos["perdidaanosant"].ToString()
                             }
                             else
                             {
+                                CUANTASSONLASPRINCIPALES2++;
                                 ventanetadelanejoparatotalparacoY += c.tranformacadealong(cadenadinamica[Solicita + 113].ToString());
                             }
 
