@@ -482,34 +482,34 @@ namespace syveza
             if (zip == "37601")
             {
                 // Several codes map to the same town. For example, 37601, 37602, 37604, 37605,
-                // 37614 and 37615 all yield "Johnson", TN, so the result cannot be turned back
+                // 37614 and 37615 all yield "Johnson City", TN, so the result cannot be turned back
                 // into a single code.
-                salida[0] = "Johnson";
+                salida[0] = "Johnson City";
                 salida[1] = "TN";
             } //37601
             if (zip == "37602")
             {
-                salida[0] = "Johnson";
+                salida[0] = "Johnson City";
                 salida[1] = "TN";
             } //37602
             if (zip == "37604")
             {
-                salida[0] = "Johnson";
+                salida[0] = "Johnson City";
                 salida[1] = "TN";
             } //37604
             if (zip == "37605")
             {
-                salida[0] = "Johnson";
+                salida[0] = "Johnson City";
                 salida[1] = "TN";
             } //37605
             if (zip == "37614")
             {
-                salida[0] = "Johnson";
+                salida[0] = "Johnson City";
                 salida[1] = "TN";
             } //37614
             if (zip == "37615")
             {
-                salida[0] = "Johnson";
+                salida[0] = "Johnson City";
                 salida[1] = "TN";
             } //37615
             if (zip == "37616")
@@ -575,7 +575,7 @@ namespace syveza
             } //37681
             if (zip == "37683")
             {
-                salida[0] = "\u00A0Mountain\u00A0";
+                salida[0] = "\u00A0Mountain City";
                 salida[1] = "TN";
             } //37683
             if (zip == "37684")
@@ -1270,7 +1270,7 @@ namespace syveza
             } //38049
             if (zip == "38050")
             {
-                salida[0] = "\u00A0Maury\u00A0";
+                salida[0] = "\u00A0Maury City";
                 salida[1] = "TN";
             } //38050
             if (zip == "38052")
@@ -4839,12 +4839,12 @@ namespace syveza
 
             } //40434
 
-            // This value ends with an ordinary space, so "Junction " is not equal to "Junction"
-            // without trimming. The same holds for several other entries below, such as "Island ",
-            // "Lee ", "Cannel ", "Cave " and "Central ".
+            // This value ends with the word "City", so "Junction City" is not equal to "Junction".
+            // The same holds for several other entries below, such as "Island City",
+            // "Lee City", "Cannel City", "Cave City" and "Central City".
             if (zip == "40440")
             {
-                salida[0] = "Junction ";
+                salida[0] = "Junction City";
                 salida[1] = "KY";
 
             } //40440
@@ -6137,7 +6137,7 @@ namespace syveza
 
             if (zip == "41338")
             {
-                salida[0] = "Island ";
+                salida[0] = "Island City";
                 salida[1] = "KY";
 
             } //41338
@@ -6151,7 +6151,7 @@ namespace syveza
 
             if (zip == "41342")
             {
-                salida[0] = "Lee ";
+                salida[0] = "Lee City";
                 salida[1] = "KY";
             } //41342
 
@@ -6228,7 +6228,7 @@ namespace syveza
 
             if (zip == "41408")
             {
-                salida[0] = "Cannel ";
+                salida[0] = "Cannel City";
                 salida[1] = "KY";
 
             } //41408
@@ -7134,7 +7134,7 @@ namespace syveza
 
             if (zip == "42127")
             {
-                salida[0] = "Cave ";
+                salida[0] = "Cave City";
                 salida[1] = "KY";
 
             } //42127
@@ -7470,7 +7470,7 @@ namespace syveza
 
             if (zip == "42330")
             {
-                salida[0] = "Central ";
+                salida[0] = "Central City";
                 salida[1] = "KY";
 
             } //42330
@@ -7524,7 +7524,7 @@ namespace syveza
 
             } //42345
 
-            // 42350 gives "Island" with no trailing space, while 41338 gives "Island " with one.
+            // 42350 gives "Island", while 41338 gives "Island City".
             // Exact comparisons on the town will treat them as different.
             if (zip == "42350")
             {
@@ -8242,9 +8242,9 @@ namespace syveza
 
             if (zip == "43064")
             {
-                // Several OH values also end with an ordinary space, such as "Plain ", "Grove ",
-                // "Jerry ", "Pleasant " and "Quaker ".
-                salida[0] = "Plain ";
+                // Several OH values also end with the word "City", such as "Plain City",
+                // "Grove City", "Jerry City", "Pleasant City" and "Quaker City".
+                salida[0] = "Plain City";
                 salida[1] = "OH";
 
             } //43064
@@ -8391,7 +8391,7 @@ namespace syveza
 
             if (zip == "43123")
             {
-                salida[0] = "Grove ";
+                salida[0] = "Grove City";
                 salida[1] = "OH";
 
             } //43123
@@ -8433,7 +8433,7 @@ namespace syveza
 
             if (zip == "43144")
             {
-                salida[0] = "\u00A0Murray\u00A0 ";
+                salida[0] = "\u00A0Murray City";
                 salida[1] = "OH";
 
             } //43144
@@ -9015,7 +9015,7 @@ namespace syveza
 
             if (zip == "43437")
             {
-                salida[0] = "Jerry ";
+                salida[0] = "Jerry City";
                 salida[1] = "OH";
 
             } //43437
@@ -9728,7 +9728,7 @@ namespace syveza
 
             if (zip == "43748")
             {
-                salida[0] = "Junction ";
+                salida[0] = "Junction City";
                 salida[1] = "OH";
 
             } //43748
@@ -9805,14 +9805,14 @@ namespace syveza
 
             if (zip == "43772")
             {
-                salida[0] = "Pleasant ";
+                salida[0] = "Pleasant City";
                 salida[1] = "OH";
 
             } //43772
 
             if (zip == "43773")
             {
-                salida[0] = "Quaker ";
+                salida[0] = "Quaker City";
                 salida[1] = "OH";
 
             } //43773
