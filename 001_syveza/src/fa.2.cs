@@ -858,7 +858,7 @@ namespace syveza
                     this.textBox33.Text = listView1.SelectedItems[0].SubItems[1].Text;
                     this.textBox34.Text = listView1.SelectedItems[0].SubItems[2].Text;
                     this.textBox35.Text = listView1.SelectedItems[0].SubItems[3].Text;
-                    this.textBox36.Text = listView1.SelectedItems[0].SubItems[4].Text;
+                    this.textBox36.Text = listView1.SelectedItems[0].SubItems[listView1.SelectedItems[0].Text == "CONY" ? 5 : 4].Text;
                     string cualdedoss = listView1.SelectedItems[0].Text;
                     if (cualdedoss == "CONT")
                     {
@@ -1261,8 +1261,9 @@ namespace syveza
         }
 
         /// <summary>
-        /// This totals the two amount columns of each list into their total boxes. A total box is
-        /// updated only when its list has rows, so emptying a list leaves the old total showing.
+        /// This totals the two amount columns of each list into their total boxes. textBox57, the
+        /// combined listView2 total, is written only when that list has rows; the listView2 buttons
+        /// blank it before they call suma.
         /// </summary>
         private void sumalistboses()
         {
@@ -1280,14 +1281,8 @@ namespace syveza
                     totalo2 = totalo2 + c.tranformacadealong(miestrA7);
 
                 }
-                if (contoiyas > 0)
-                {
-                    this.textBox230.Text = c.FormatNumeroComayCent(totalo.ToString(), 8);
-                }
-                if (contoiyas > 0)
-                {
-                    this.textBox231.Text = c.FormatNumeroComayCent(totalo2.ToString(), 8);
-                }
+                this.textBox230.Text = c.FormatNumeroComayCent(totalo.ToString(), 8);
+                this.textBox231.Text = c.FormatNumeroComayCent(totalo2.ToString(), 8);
 
                 contoiyas = 0;
                 totalo = 0;
@@ -1301,14 +1296,8 @@ namespace syveza
                     totalo2 = totalo2 + c.tranformacadealong(miestrA7);
                 }
 
-                if (contoiyas > 0)
-                {
-                    this.textBox238.Text = c.FormatNumeroComayCent(totalo.ToString(), 8);
-                }
-                if (contoiyas > 0)
-                {
-                    this.textBox239.Text = c.FormatNumeroComayCent(totalo2.ToString(), 8);
-                }
+                this.textBox238.Text = c.FormatNumeroComayCent(totalo.ToString(), 8);
+                this.textBox239.Text = c.FormatNumeroComayCent(totalo2.ToString(), 8);
                 // textBox57 gets the combined column 4 + column 5 total of listView2, with cents
                 // removed.
                 if (contoiyas > 0)
