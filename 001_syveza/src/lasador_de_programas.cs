@@ -54,9 +54,13 @@ namespace syveza
 					if (arguments.Length>0)
 						pr.StartInfo.Arguments=arguments+ " "+arguments2;
 					pr.Start();
-                    // Waits at most one second. Close then releases the handle but leaves the
+                    // Waits until exit when waitUntilFinished is set, else waitMillisecs, or one
+                    // second when none is given. Close then releases the handle but leaves the
                     // started program running.
-                    pr.WaitForExit(1000);
+                    if (waitUntilFinished)
+                        pr.WaitForExit();
+                    else
+                        pr.WaitForExit(waitMillisecs >= 0 ? waitMillisecs : 1000);
 					pr.Close();
 				}
 				catch
