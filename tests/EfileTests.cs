@@ -172,6 +172,11 @@ namespace tests
             Assert.False(Chequeo("", "").CualificaIrs(out condicion));
             Assert.Contains("Deberá entrar el EFIN del especialista en la pantalla del Contador para poder ", condicion);
             Assert.Contains("Deberá entrar el PTIN del especialista en la pantalla del Contador para poder ", condicion);
+
+            ClassIRSCHECK sinNombre = Chequeo("574213", "P01928374");
+            sinNombre.Heading[24] = ""; sinNombre.Heading[22] = "";
+            Assert.False(sinNombre.CualificaIrs(out condicion));
+            Assert.Contains("PLANILLA INVALIDA DATA INICIO EN BLANCO  ", condicion);
         }
 
         /// <summary>
