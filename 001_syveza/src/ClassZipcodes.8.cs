@@ -23,14 +23,12 @@ namespace syveza
             if (zip == "48686") { salida[0] = "\u00A0Midland"; salida[1] = "MI"; }
             if (zip == "48701") { salida[0] = "Akron"; salida[1] = "MI"; }
             if (zip == "48703") { salida[0] = "Au Gres"; salida[1] = "MI"; }
-            // This name ends in a plain space and carries no following word. Trimming it gives
-            // "Bay", so an exact comparison against the untrimmed value needs the space.
-            if (zip == "48706") { salida[0] = "Bay "; salida[1] = "MI"; }
+            if (zip == "48706") { salida[0] = "Bay City"; salida[1] = "MI"; }
             if (zip == "48721") { salida[0] = "Black River"; salida[1] = "MI"; }
             if (zip == "48722") { salida[0] = "Bridgeport"; salida[1] = "MI"; }
             if (zip == "48723") { salida[0] = "Caro"; salida[1] = "MI"; }
             if (zip == "48724") { salida[0] = "Carrollton"; salida[1] = "MI"; }
-            if (zip == "48726") { salida[0] = "Cass "; salida[1] = "MI"; }
+            if (zip == "48726") { salida[0] = "Cass City"; salida[1] = "MI"; }
             if (zip == "48727") { salida[0] = "Clifford"; salida[1] = "MI"; }
             if (zip == "48729") { salida[0] = "Deford"; salida[1] = "MI"; }
             if (zip == "48731") { salida[0] = "Elkton"; salida[1] = "MI"; }
@@ -46,10 +44,7 @@ namespace syveza
             if (zip == "48744") { salida[0] = "\u00A0Mayville"; salida[1] = "MI"; }
             if (zip == "48745") { salida[0] = "\u00A0Mikado"; salida[1] = "MI"; }
             if (zip == "48746") { salida[0] = "\u00A0Millington"; salida[1] = "MI"; }
-            // Both ends are padded here: a leading U+00A0, and a trailing U+00A0 followed by a
-            // space. The untrimmed length is 11, and Trim() reduces it to the 8 chars of
-            // "National".
-            if (zip == "48748") { salida[0] = "\u00A0National\u00A0 "; salida[1] = "MI"; }
+            if (zip == "48748") { salida[0] = "\u00A0National City"; salida[1] = "MI"; }
             if (zip == "48750") { salida[0] = "Oscoda"; salida[1] = "MI"; }
             if (zip == "48756") { salida[0] = "Prescott"; salida[1] = "MI"; }
             if (zip == "48758") { salida[0] = "Richville"; salida[1] = "MI"; }
@@ -68,7 +63,7 @@ namespace syveza
             if (zip == "48807") { salida[0] = "Bannister"; salida[1] = "MI"; }
             if (zip == "48808") { salida[0] = "Bath"; salida[1] = "MI"; }
             if (zip == "48809") { salida[0] = "Belding"; salida[1] = "MI"; }
-            if (zip == "48811") { salida[0] = "Carson "; salida[1] = "MI"; }
+            if (zip == "48811") { salida[0] = "Carson City"; salida[1] = "MI"; }
             if (zip == "48813") { salida[0] = "Charlotte"; salida[1] = "MI"; }
             if (zip == "48815") { salida[0] = "Clarksville"; salida[1] = "MI"; }
             if (zip == "48819") { salida[0] = "Dansville"; salida[1] = "MI"; }
@@ -184,7 +179,7 @@ namespace syveza
             if (zip == "49089") { salida[0] = "Sherwood"; salida[1] = "MI"; }
             if (zip == "49092") { salida[0] = "Tekonsha"; salida[1] = "MI"; }
             if (zip == "49093") { salida[0] = "Three Rivers"; salida[1] = "MI"; }
-            if (zip == "49094") { salida[0] = "Union "; salida[1] = "MI"; }
+            if (zip == "49094") { salida[0] = "Union City"; salida[1] = "MI"; }
             if (zip == "49095") { salida[0] = "Vandalia"; salida[1] = "MI"; }
             if (zip == "49096") { salida[0] = "Vermontville"; salida[1] = "MI"; }
             if (zip == "49097") { salida[0] = "Vicksburg"; salida[1] = "MI"; }
@@ -261,7 +256,7 @@ namespace syveza
             if (zip == "49326") { salida[0] = "Gowen"; salida[1] = "MI"; }
             if (zip == "49327") { salida[0] = "Grant"; salida[1] = "MI"; }
             if (zip == "49328") { salida[0] = "Hopkins"; salida[1] = "MI"; }
-            if (zip == "49329") { salida[0] = "Howard "; salida[1] = "MI"; }
+            if (zip == "49329") { salida[0] = "Howard City"; salida[1] = "MI"; }
             if (zip == "49333") { salida[0] = "\u00A0Middleville"; salida[1] = "MI"; }
             if (zip == "49336") { salida[0] = "\u00A0Morley"; salida[1] = "MI"; }
             if (zip == "49337") { salida[0] = "\u00A0Newaygo"; salida[1] = "MI"; }
@@ -338,23 +333,23 @@ namespace syveza
             if (zip == "49644") { salida[0] = "Irons"; salida[1] = "MI"; }
             if (zip == "49645") { salida[0] = "Kaleva"; salida[1] = "MI"; }
             if (zip == "49650") { salida[0] = "Lake Ann"; salida[1] = "MI"; }
-            if (zip == "49651") { salida[0] = "Lake "; salida[1] = "MI"; }
+            if (zip == "49651") { salida[0] = "Lake City"; salida[1] = "MI"; }
             if (zip == "49653") { salida[0] = "Lake Leelanau"; salida[1] = "MI"; }
             if (zip == "49657") { salida[0] = "\u00A0Mc Bain"; salida[1] = "MI"; }
             if (zip == "49660") { salida[0] = "\u00A0Manistee"; salida[1] = "MI"; }
-            if (zip == "49664") { salida[0] = "\u00A0Maple\u00A0 "; salida[1] = "MI"; }
+            if (zip == "49664") { salida[0] = "\u00A0Maple City"; salida[1] = "MI"; }
             if (zip == "49665") { salida[0] = "\u00A0Marion"; salida[1] = "MI"; }
             if (zip == "49667") { salida[0] = "\u00A0Merritt"; salida[1] = "MI"; }
             if (zip == "49673") { salida[0] = "Old Mission"; salida[1] = "MI"; }
             if (zip == "49675") { salida[0] = "Onekama"; salida[1] = "MI"; }
-            if (zip == "49677") { salida[0] = "Reed "; salida[1] = "MI"; }
+            if (zip == "49677") { salida[0] = "Reed City"; salida[1] = "MI"; }
             if (zip == "49679") { salida[0] = "Sears"; salida[1] = "MI"; }
             if (zip == "49683") { salida[0] = "Thompsonville"; salida[1] = "MI"; }
             if (zip == "49689") { salida[0] = "Wellston"; salida[1] = "MI"; }
             if (zip == "49705") { salida[0] = "Afton"; salida[1] = "MI"; }
             if (zip == "49707") { salida[0] = "Alpena"; salida[1] = "MI"; }
             if (zip == "49709") { salida[0] = "Atlanta"; salida[1] = "MI"; }
-            if (zip == "49712") { salida[0] = "Boyne "; salida[1] = "MI"; }
+            if (zip == "49712") { salida[0] = "Boyne City"; salida[1] = "MI"; }
             if (zip == "49713") { salida[0] = "Boyne Falls"; salida[1] = "MI"; }
             if (zip == "49716") { salida[0] = "Brutus"; salida[1] = "MI"; }
             if (zip == "49718") { salida[0] = "Carp Lake"; salida[1] = "MI"; }
@@ -413,7 +408,7 @@ namespace syveza
             if (zip == "49833") { salida[0] = "Little Lake"; salida[1] = "MI"; }
             if (zip == "49836") { salida[0] = "Germfask"; salida[1] = "MI"; }
             if (zip == "49837") { salida[0] = "Gladstone"; salida[1] = "MI"; }
-            if (zip == "49838") { salida[0] = "Gould "; salida[1] = "MI"; }
+            if (zip == "49838") { salida[0] = "Gould City"; salida[1] = "MI"; }
             if (zip == "49839") { salida[0] = "Grand Marais"; salida[1] = "MI"; }
             if (zip == "49841") { salida[0] = "Gwinn"; salida[1] = "MI"; }
             if (zip == "49845") { salida[0] = "Harris"; salida[1] = "MI"; }
@@ -496,14 +491,14 @@ namespace syveza
             if (zip == "50062") { salida[0] = "Dallas"; salida[1] = "IA"; }
             if (zip == "50063") { salida[0] = "Dallas Center"; salida[1] = "IA"; }
             if (zip == "50064") { salida[0] = "Dana"; salida[1] = "IA"; }
-            if (zip == "50065") { salida[0] = "Davis "; salida[1] = "IA"; }
+            if (zip == "50065") { salida[0] = "Davis City"; salida[1] = "IA"; }
             if (zip == "50067") { salida[0] = "Decatur"; salida[1] = "IA"; }
             if (zip == "50070") { salida[0] = "Dexter"; salida[1] = "IA"; }
             if (zip == "50073") { salida[0] = "Elkhart"; salida[1] = "IA"; }
             if (zip == "50074") { salida[0] = "Ellston"; salida[1] = "IA"; }
             if (zip == "50075") { salida[0] = "Ellsworth"; salida[1] = "IA"; }
             if (zip == "50101") { salida[0] = "Galt"; salida[1] = "IA"; }
-            if (zip == "50102") { salida[0] = "Garden "; salida[1] = "IA"; }
+            if (zip == "50102") { salida[0] = "Garden City"; salida[1] = "IA"; }
             if (zip == "50103") { salida[0] = "Garden Grove"; salida[1] = "IA"; }
             if (zip == "50104") { salida[0] = "Gibson"; salida[1] = "IA"; }
             if (zip == "50106") { salida[0] = "Gilman"; salida[1] = "IA"; }
@@ -562,9 +557,9 @@ namespace syveza
             if (zip == "50220") { salida[0] = "Perry"; salida[1] = "IA"; }
             if (zip == "50223") { salida[0] = "Pilot Mound"; salida[1] = "IA"; }
             if (zip == "50225") { salida[0] = "Pleasantville"; salida[1] = "IA"; }
-            if (zip == "50226") { salida[0] = "Polk "; salida[1] = "IA"; }
+            if (zip == "50226") { salida[0] = "Polk City"; salida[1] = "IA"; }
             if (zip == "50227") { salida[0] = "Popejoy"; salida[1] = "IA"; }
-            if (zip == "50228") { salida[0] = "Prairie "; salida[1] = "IA"; }
+            if (zip == "50228") { salida[0] = "Prairie City"; salida[1] = "IA"; }
             if (zip == "50229") { salida[0] = "Prole"; salida[1] = "IA"; }
             if (zip == "50230") { salida[0] = "Radcliffe"; salida[1] = "IA"; }
             if (zip == "50232") { salida[0] = "Reasnor"; salida[1] = "IA"; }
@@ -576,7 +571,7 @@ namespace syveza
             if (zip == "50242") { salida[0] = "Searsboro"; salida[1] = "IA"; }
             if (zip == "50243") { salida[0] = "Sheldahl"; salida[1] = "IA"; }
             if (zip == "50244") { salida[0] = "Slater"; salida[1] = "IA"; }
-            if (zip == "50248") { salida[0] = "Story "; salida[1] = "IA"; }
+            if (zip == "50248") { salida[0] = "Story City"; salida[1] = "IA"; }
             if (zip == "50249") { salida[0] = "Stratford"; salida[1] = "IA"; }
             if (zip == "50250") { salida[0] = "Stuart"; salida[1] = "IA"; }
             if (zip == "50251") { salida[0] = "Sully"; salida[1] = "IA"; }
@@ -629,10 +624,8 @@ namespace syveza
             // 50398 sits apart from the 503xx run above it and maps to a different town than 50305
             // to 50340. The name is never derived from the code's prefix.
             if (zip == "50398") { salida[0] = "West Des Moines"; salida[1] = "IA"; }
-            // Both 50401 and 50402 map to the same padded value. Its untrimmed length is 7, and
-            // trimmed it is "Mason" of length 5.
-            if (zip == "50401") { salida[0] = "\u00A0Mason\u00A0 "; salida[1] = "IA"; }
-            if (zip == "50402") { salida[0] = "\u00A0Mason\u00A0 "; salida[1] = "IA"; }
+            if (zip == "50401") { salida[0] = "\u00A0Mason City"; salida[1] = "IA"; }
+            if (zip == "50402") { salida[0] = "\u00A0Mason City"; salida[1] = "IA"; }
             if (zip == "50420") { salida[0] = "Alexander"; salida[1] = "IA"; }
             if (zip == "50424") { salida[0] = "Buffalo Center"; salida[1] = "IA"; }
             if (zip == "50426") { salida[0] = "Carpenter"; salida[1] = "IA"; }
@@ -697,11 +690,11 @@ namespace syveza
             if (zip == "50576") { salida[0] = "Rembrandt"; salida[1] = "IA"; }
             if (zip == "50577") { salida[0] = "Renwick"; salida[1] = "IA"; }
             if (zip == "50578") { salida[0] = "Ringsted"; salida[1] = "IA"; }
-            if (zip == "50583") { salida[0] = "Sac "; salida[1] = "IA"; }
+            if (zip == "50583") { salida[0] = "Sac City"; salida[1] = "IA"; }
             if (zip == "50585") { salida[0] = "Sioux Rapids"; salida[1] = "IA"; }
             if (zip == "50588") { salida[0] = "Storm Lake"; salida[1] = "IA"; }
             if (zip == "50591") { salida[0] = "Thor"; salida[1] = "IA"; }
-            if (zip == "50595") { salida[0] = "Webster "; salida[1] = "IA"; }
+            if (zip == "50595") { salida[0] = "Webster City"; salida[1] = "IA"; }
             if (zip == "50597") { salida[0] = "West Bend"; salida[1] = "IA"; }
             if (zip == "50598") { salida[0] = "Whittemore"; salida[1] = "IA"; }
             if (zip == "50601") { salida[0] = "Ackley"; salida[1] = "IA"; }
@@ -775,7 +768,7 @@ namespace syveza
             if (zip == "50858") { salida[0] = "Orient"; salida[1] = "IA"; }
             if (zip == "50859") { salida[0] = "Prescott"; salida[1] = "IA"; }
             if (zip == "50860") { salida[0] = "Redding"; salida[1] = "IA"; }
-            if (zip == "50861") { salida[0] = "Shannon "; salida[1] = "IA"; }
+            if (zip == "50861") { salida[0] = "Shannon City"; salida[1] = "IA"; }
             if (zip == "50863") { salida[0] = "Tingley"; salida[1] = "IA"; }
             if (zip == "50864") { salida[0] = "Villisca"; salida[1] = "IA"; }
             if (zip == "50936") { salida[0] = "Des Moines"; salida[1] = "IA"; }
@@ -802,7 +795,7 @@ namespace syveza
             if (zip == "51037") { salida[0] = "\u00A0Meriden"; salida[1] = "IA"; }
             if (zip == "51039") { salida[0] = "\u00A0Moville"; salida[1] = "IA"; }
             if (zip == "51040") { salida[0] = "Onawa"; salida[1] = "IA"; }
-            if (zip == "51041") { salida[0] = "Orange "; salida[1] = "IA"; }
+            if (zip == "51041") { salida[0] = "Orange City"; salida[1] = "IA"; }
             if (zip == "51044") { salida[0] = "Oto"; salida[1] = "IA"; }
             if (zip == "51046") { salida[0] = "Paullina"; salida[1] = "IA"; }
             if (zip == "51048") { salida[0] = "Pierson"; salida[1] = "IA"; }
@@ -829,9 +822,7 @@ namespace syveza
             if (zip == "51341") { salida[0] = "Gillett Grove"; salida[1] = "IA"; }
             if (zip == "51345") { salida[0] = "Harris"; salida[1] = "IA"; }
             if (zip == "51346") { salida[0] = "Hartley"; salida[1] = "IA"; }
-            // This name is also padded on both sides, with an untrimmed length of 5 that trims to
-            // "May".
-            if (zip == "51349") { salida[0] = "\u00A0May\u00A0 "; salida[1] = "IA"; }
+            if (zip == "51349") { salida[0] = "\u00A0May City"; salida[1] = "IA"; }
             if (zip == "51351") { salida[0] = "\u00A0Milford"; salida[1] = "IA"; }
             if (zip == "51354") { salida[0] = "Ocheyedan"; salida[1] = "IA"; }
             if (zip == "51355") { salida[0] = "Okoboji"; salida[1] = "IA"; }
@@ -847,7 +838,7 @@ namespace syveza
             if (zip == "51446") { salida[0] = "Irwin"; salida[1] = "IA"; }
             if (zip == "51447") { salida[0] = "Kirkman"; salida[1] = "IA"; }
             if (zip == "51448") { salida[0] = "Kiron"; salida[1] = "IA"; }
-            if (zip == "51449") { salida[0] = "Lake "; salida[1] = "IA"; }
+            if (zip == "51449") { salida[0] = "Lake City"; salida[1] = "IA"; }
             if (zip == "51450") { salida[0] = "Lake View"; salida[1] = "IA"; }
             if (zip == "51452") { salida[0] = "Lidderdale"; salida[1] = "IA"; }
             if (zip == "51453") { salida[0] = "Lohrville"; salida[1] = "IA"; }
@@ -866,7 +857,7 @@ namespace syveza
             if (zip == "51523") { salida[0] = "Blencoe"; salida[1] = "IA"; }
             if (zip == "51525") { salida[0] = "Carson"; salida[1] = "IA"; }
             if (zip == "51527") { salida[0] = "Defiance"; salida[1] = "IA"; }
-            if (zip == "51528") { salida[0] = "Dow "; salida[1] = "IA"; }
+            if (zip == "51528") { salida[0] = "Dow City"; salida[1] = "IA"; }
             if (zip == "51529") { salida[0] = "Dunlap"; salida[1] = "IA"; }
             if (zip == "51531") { salida[0] = "Elk Horn"; salida[1] = "IA"; }
             if (zip == "51532") { salida[0] = "Elliott"; salida[1] = "IA"; }
@@ -958,7 +949,7 @@ namespace syveza
             if (zip == "52211") { salida[0] = "Brooklyn"; salida[1] = "IA"; }
             if (zip == "52212") { salida[0] = "Center Junction"; salida[1] = "IA"; }
             if (zip == "52213") { salida[0] = "Center Point"; salida[1] = "IA"; }
-            if (zip == "52214") { salida[0] = "Central "; salida[1] = "IA"; }
+            if (zip == "52214") { salida[0] = "Central City"; salida[1] = "IA"; }
             if (zip == "52215") { salida[0] = "Chelsea"; salida[1] = "IA"; }
             if (zip == "52216") { salida[0] = "Clarence"; salida[1] = "IA"; }
             if (zip == "52217") { salida[0] = "Clutier"; salida[1] = "IA"; }
@@ -1161,7 +1152,7 @@ namespace syveza
             if (zip == "53110") { salida[0] = "Cudahy"; salida[1] = "WI"; }
             if (zip == "53115") { salida[0] = "Delavan"; salida[1] = "WI"; }
             if (zip == "53119") { salida[0] = "Eagle"; salida[1] = "WI"; }
-            if (zip == "53128") { salida[0] = "Genoa "; salida[1] = "WI"; }
+            if (zip == "53128") { salida[0] = "Genoa City"; salida[1] = "WI"; }
             if (zip == "53129") { salida[0] = "Greendale"; salida[1] = "WI"; }
             if (zip == "53130") { salida[0] = "Hales Corners"; salida[1] = "WI"; }
             if (zip == "53132") { salida[0] = "Franklin"; salida[1] = "WI"; }
@@ -1314,7 +1305,7 @@ namespace syveza
             if (zip == "53803") { salida[0] = "Benton"; salida[1] = "WI"; }
             if (zip == "53804") { salida[0] = "Bloomington"; salida[1] = "WI"; }
             if (zip == "53805") { salida[0] = "Boscobel"; salida[1] = "WI"; }
-            if (zip == "53807") { salida[0] = "Cuba "; salida[1] = "WI"; }
+            if (zip == "53807") { salida[0] = "Cuba City"; salida[1] = "WI"; }
             if (zip == "53810") { salida[0] = "Glen Haven"; salida[1] = "WI"; }
             if (zip == "53811") { salida[0] = "Hazel Green"; salida[1] = "WI"; }
             if (zip == "53816") { salida[0] = "\u00A0Mount Hope"; salida[1] = "WI"; }
@@ -1370,8 +1361,7 @@ namespace syveza
             // changes what this code returns.
             if (zip == "54012") { salida[0] = "Glenwood "; salida[1] = "WI"; }
             if (zip == "54012") { salida[0] = "Clear Lake"; salida[1] = "WI"; }
-            // 54013 keeps the trailing space that "Glenwood " has above.
-            if (zip == "54013") { salida[0] = "Glenwood "; salida[1] = "WI"; }
+            if (zip == "54013") { salida[0] = "Glenwood City"; salida[1] = "WI"; }
             if (zip == "54015") { salida[0] = "Hammond"; salida[1] = "WI"; }
             if (zip == "54016") { salida[0] = "Hudson"; salida[1] = "WI"; }
             if (zip == "54020") { salida[0] = "Osceola"; salida[1] = "WI"; }
@@ -1469,7 +1459,7 @@ namespace syveza
             if (zip == "54437") { salida[0] = "Greenwood"; salida[1] = "WI"; }
             if (zip == "54439") { salida[0] = "Hannibal"; salida[1] = "WI"; }
             if (zip == "54441") { salida[0] = "Hewitt"; salida[1] = "WI"; }
-            if (zip == "54443") { salida[0] = "Junction "; salida[1] = "WI"; }
+            if (zip == "54443") { salida[0] = "Junction City"; salida[1] = "WI"; }
             if (zip == "54446") { salida[0] = "Loyal"; salida[1] = "WI"; }
             if (zip == "54447") { salida[0] = "Lublin"; salida[1] = "WI"; }
             if (zip == "54448") { salida[0] = "\u00A0Marathon"; salida[1] = "WI"; }
@@ -1543,7 +1533,7 @@ namespace syveza
             if (zip == "54626") { salida[0] = "Eastman"; salida[1] = "WI"; }
             if (zip == "54627") { salida[0] = "Ettrick"; salida[1] = "WI"; }
             if (zip == "54628") { salida[0] = "Ferryville"; salida[1] = "WI"; }
-            if (zip == "54629") { salida[0] = "Fountain "; salida[1] = "WI"; }
+            if (zip == "54629") { salida[0] = "Fountain City"; salida[1] = "WI"; }
             if (zip == "54631") { salida[0] = "Gays Mills"; salida[1] = "WI"; }
             if (zip == "54632") { salida[0] = "Genoa"; salida[1] = "WI"; }
             if (zip == "54635") { salida[0] = "Hixton"; salida[1] = "WI"; }
@@ -1563,7 +1553,7 @@ namespace syveza
             if (zip == "54657") { salida[0] = "Steuben"; salida[1] = "WI"; }
             if (zip == "54658") { salida[0] = "Stoddard"; salida[1] = "WI"; }
             if (zip == "54659") { salida[0] = "Taylor"; salida[1] = "WI"; }
-            if (zip == "54662") { salida[0] = "Tunnel "; salida[1] = "WI"; }
+            if (zip == "54662") { salida[0] = "Tunnel City"; salida[1] = "WI"; }
             if (zip == "54664") { salida[0] = "Viola"; salida[1] = "WI"; }
             if (zip == "54665") { salida[0] = "Viroqua"; salida[1] = "WI"; }
             if (zip == "54666") { salida[0] = "Warrens"; salida[1] = "WI"; }
@@ -1593,7 +1583,7 @@ namespace syveza
             if (zip == "54755") { salida[0] = "\u00A0Mondovi"; salida[1] = "WI"; }
             if (zip == "54756") { salida[0] = "\u00A0Nelson"; salida[1] = "WI"; }
             if (zip == "54759") { salida[0] = "Pepin"; salida[1] = "WI"; }
-            if (zip == "54761") { salida[0] = "Plum "; salida[1] = "WI"; }
+            if (zip == "54761") { salida[0] = "Plum City"; salida[1] = "WI"; }
             if (zip == "54762") { salida[0] = "Prairie Farm"; salida[1] = "WI"; }
             if (zip == "54765") { salida[0] = "Sand Creek"; salida[1] = "WI"; }
             if (zip == "54770") { salida[0] = "Strum"; salida[1] = "WI"; }
