@@ -960,9 +960,7 @@ namespace syveza
             }
             if (zip == "68410")
             {
-                // This value has a non-breaking space at both ends. Only trimming both sides
-                // yields the bare name.
-                salida[0] = "\u00A0Nebraska\u00A0";
+                salida[0] = "\u00A0Nebraska City";
                 salida[1] = "NE";
             }
             if (zip == "68413")
@@ -1705,8 +1703,7 @@ namespace syveza
             }
             if (zip == "68855")
             {
-                // As with 68410, U+00A0 appears before and after the name.
-                salida[0] = "\u00A0Mason\u00A0";
+                salida[0] = "\u00A0Mason City";
                 salida[1] = "NE";
             }
             if (zip == "68858")
