@@ -84,6 +84,8 @@ namespace tests
             ClassZipcodes z = new ClassZipcodes();
             Assert.Equal(new[] { "Ellis", "KS" }, z.metodo_que_traepuebloyestadoporzip(" 67637-1234"));
             Assert.Equal(new[] { "", "" }, z.metodo_que_traepuebloyestadoporzip("00000"));
+            Assert.Equal(new[] { "New City", "NY" }, z.metodo_que_traepuebloyestadoporzip("10956"));
+            Assert.Equal(new[] { "Valley City", "OH" }, z.metodo_que_traepuebloyestadoporzip("44280"));
         }
 
         [Fact]
