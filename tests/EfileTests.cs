@@ -89,6 +89,37 @@ namespace tests
             Assert.True(x.Guarda_Sumitionmanifest(manifiesto, Encabezado(), "C1", "574213", "S1", "2023"));
             Assert.Equal("581234567", Elemento(manifiesto, "TIN"));
             Assert.Equal("1040SS", Elemento(manifiesto, "FederalSubmissionTypeCd"));
+
+            // A foreign filer's cell phone, not the bank account number read before it.
+            string[] f = Vacio(100);
+            f[31] = "123456789";
+            c.GuardadatabinI(f, "C1" + dt.Forma1040, servidor);
+            string[] h = Encabezado();
+            h[2] = "787"; h[26] = "555-0199";
+            x.ExtranjeroSi = true;
+            x.Guarda_1040(planilla, h, "C1", 1, "S1", "574213", "2023");
+            Assert.Equal("7875550199", Elemento(planilla, "ForeignCellPhoneNum"));
+
+            // With a W-2, a Schedule SE and a Schedule C, the return refers to the ids they are written under.
+            string[] w2 = Vacio(200);
+            w2[0] = dt.DSP;
+            c.encripta = true;
+            c.GuardadatabinI(w2, "C1" + dt.W2data, servidor);
+            c.encripta = false;
+            string[] se = Vacio(100);
+            se[0] = dt.DSP; se[12] = "1000"; se[61] = "1";
+            c.GuardadatabinI(se, "C1" + dt.FormaSE, servidor);
+            string[] anejo = Vacio(200);
+            anejo[0] = dt.DSP; anejo[8] = "5000"; anejo[107] = "1";
+            c.GuardadatabinI(anejo, "C1" + dt.Forma1040AneC, servidor);
+            x.ExtranjeroSi = false;
+            x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023");
+            XmlDocument d = new XmlDocument();
+            d.Load(planilla);
+            string[] referencias = d.GetElementsByTagName("IRS1040SS")[0].Attributes["referenceDocumentId"].Value.Split(' ');
+            Assert.Equal(3, referencias.Length);
+            Assert.Subset(new HashSet<string>(d.SelectNodes("//@documentId").Cast<XmlAttribute>().Select(a => a.Value)),
+                new HashSet<string>(referencias));
         }
 
         [Fact]
@@ -100,10 +131,12 @@ namespace tests
             Assert.Contains(" FALTA EL PIN DEL PRINCIPAL FIRMANTE EN LA FORMA 1040PR", x.listadeerrores.Cast<string>());
             Assert.True(File.Exists(planilla));
 
+            // No worksheet record: the return is written without the worksheet's group.
             x = Planilla("54321");
             File.Delete(Path.Combine(servidor, "DATA", "C1" + dt.For1040hojatrab));
-            Assert.False(x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023"));
-            Assert.Contains(x.listadeerrores.Cast<string>(), l => l.StartsWith("GENERAL XLM LINEA"));
+            Assert.True(x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023"));
+            Assert.Empty(x.listadeerrores);
+            Assert.DoesNotContain("ACTCBonaFideResidentsGrp", File.ReadAllText(planilla));
         }
 
         [Fact]
