@@ -344,6 +344,20 @@ namespace tests
             Assert.Equal(50, m.AnunciosPagados);
             Assert.Equal("50", m.DeducionesMT);
             Assert.Equal("0", m.DeducionesMconyT);
+
+            // A loss on the spouse's page that is not the principal one is refused.
+            m.comboBox1.SelectedItem = "Pagina2";
+            m.textBox25.Text = "500";
+            Guardar(m);
+            Assert.Contains("Si no es la industria principal\n no puede declarar perdidas", Dialogos.Cerrando(() => m.suma_de_anejos_axportar()));
+
+            // With both pages deleted the totals start again from nothing.
+            Si(() => m.menuItem4.PerformClick());
+            m.comboBox1.SelectedItem = "Pagina1";
+            Si(() => m.menuItem4.PerformClick());
+            Assert.Empty(m.comboBox1.Items);
+            m.suma_de_anejos_axportar();
+            Assert.Equal("0", m.DeducionesMT);
         }
 
         [Fact]

@@ -117,6 +117,7 @@ namespace tests
             Assert.Empty(campo<ComboBox>(f, "comboBox2").Items.Cast<object>());
             Assert.Equal("", campo<TextBox>(f, "textBox2").Text);
             Assert.DoesNotContain(new Clasedata().DSP, guardado());
+            Assert.Equal(new[] { "" }, guardado());
         }
 
         [Fact]

@@ -91,6 +91,22 @@ namespace tests
             Assert.Contains("Nombre patrono Falta", textos);
             Assert.Contains("Maximo de dependientes Para efile", textos);
             Assert.Equal(5, f.listView1.Items.Count);
+
+            // Rows taken back for editing leave no total behind; a spouse's row brings its amount.
+            for (int i = 4; i >= 0; i--)
+            {
+                f.listView1.Items[i].Selected = true;
+                Pulsa(f.button2);
+            }
+            Assert.Equal("0.00", f.textBox230.Text);
+            f.estadopersonalfinalano = "1";
+            f.checkBox20.Checked = false;
+            Assert.Empty(Anade(f.checkBox21, educativa, f.button4, "ESCUELA", "778895", "660000005", "300"));
+            Assert.Equal("300.00", f.textBox231.Text);
+            f.listView1.Items[0].Selected = true;
+            Pulsa(f.button2);
+            Assert.Equal("300.00", f.textBox36.Text);
+            Assert.Equal("0.00", f.textBox231.Text);
         }
 
         [Fact]
@@ -105,6 +121,11 @@ namespace tests
 
             Assert.Contains(" Falta INSTITUCION FINANCIERA", Anade(f.checkBox161, retiro, f.button5, "", "55556", "660000003", "100"));
             Assert.Equal(1, f.listView2.Items.Count);
+
+            // The last row taken back for editing leaves no total.
+            f.listView2.Items[0].Selected = true;
+            Pulsa(f.button3);
+            Assert.Equal("0.00", f.textBox238.Text);
         }
 
         [Fact]

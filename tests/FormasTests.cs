@@ -119,6 +119,12 @@ namespace tests
             Assert.Equal("66-0123456", g.Rows[0].Cells[0].Value);
             Assert.Equal("CALLE N", g.Rows[0].Cells[2].Value);
             Assert.Equal("787-555-1234", g.Rows[0].Cells[7].Value);
+
+            // A short file whose one row has no phone and no line end.
+            File.WriteAllText(archivo, "660654321\tBETA\tCALLE 2\t\tPONCE\tPR\t00731");
+            AbriendoArchivo(archivo, () => Manejador.Llama(f, "button1_Click", null, EventArgs.Empty));
+            Assert.Equal(2, g.Rows.Count - 1);
+            Assert.Equal("BETA", g.Rows[1].Cells[1].Value);
             f.Close();
         }
 
