@@ -104,7 +104,7 @@ namespace tests
         {
             Directory.CreateDirectory(servidor);
             string archivo = Path.Combine(servidor, "patronos.txt");
-            // The import never looks at the last 40 fields of the file: rows end in empty columns.
+            // Rows end in empty columns.
             string vacias = new string('\t', 40);
             File.WriteAllText(archivo,
                 "\tSIN SSP\tCALLE 2\t\tPONCE\tPR\t00731\t787" + vacias + "\r\n" +
