@@ -13,17 +13,17 @@ namespace syveza
     /// </summary>
     public class ClassXLM : Clasedata
     {
-        private string demk1944mlas = "";
+        private string deviceidirs = "";
         public string DeviceIdIrs
         {
-            get { return demk1944mlas; }
-            set { demk1944mlas = value; }
+            get { return deviceidirs; }
+            set { deviceidirs = value; }
         }
-        private string demk1944mla = "";
+        private string ipadresrecorded = "";
         public string Ipadresrecorded
         {
-            get { return demk1944mla; }
-            set { demk1944mla = value; }
+            get { return ipadresrecorded; }
+            set { ipadresrecorded = value; }
         }
 
         private int tipoplanilla = 0;
@@ -82,24 +82,24 @@ namespace syveza
             get { return tmacolp; }
             set { tmacolp = value; }
         }
-        private string tmacolpXX = "";
+        private string iba = "";
         public string IBA
         {
-            get { return tmacolpXX; }
-            set { tmacolpXX = value; }
+            get { return iba; }
+            set { iba = value; }
         }
-        private string dexix44com = "";
+        private string irsnumerodecontrolnombre = "";
         public string IRSNumerodeControlNombre
         {
-            get { return dexix44com; }
-            set { dexix44com = value; }
+            get { return irsnumerodecontrolnombre; }
+            set { irsnumerodecontrolnombre = value; }
         }
 
-        private string demxix44com = "";
+        private string irsnumerodecontrolnombreconyu = "";
         public string IRSNumerodeControlNombreConyu
         {
-            get { return demxix44com; }
-            set { demxix44com = value; }
+            get { return irsnumerodecontrolnombreconyu; }
+            set { irsnumerodecontrolnombreconyu = value; }
         }
         private string macolpx = "";
         public string TSoftwareVersion
@@ -113,45 +113,45 @@ namespace syveza
             get { return macol9222; }
             set { macol9222 = value; }
         }
-        private bool cz75ck22;
+        private bool planillaconpago;
         public bool Planillaconpago
         {
-            get { return cz75ck22; }
-            set { cz75ck22 = value; }
+            get { return planillaconpago; }
+            set { planillaconpago = value; }
         }
-        private bool cz75ck22g;
+        private bool chekepago;
         public bool Chekepago
         {
-            get { return cz75ck22g; }
-            set { cz75ck22g = value; }
+            get { return chekepago; }
+            set { chekepago = value; }
         }
 
-        private bool cz75ck22g34 = true;
+        private bool dataadicionalopagocreado = true;
 
         public bool DataadicionalopagoCreado
         {
-            get { return cz75ck22g34; }
-            set { cz75ck22g34 = value; }
+            get { return dataadicionalopagocreado; }
+            set { dataadicionalopagocreado = value; }
         }
         private string estadopersonalfinalano = "";
-        private string ppkq5m900 = "";
+        private string queplanillaes = "";
         public string Queplanillaes
         {
-            get { return ppkq5m900; }
-            set { ppkq5m900 = value; }
+            get { return queplanillaes; }
+            set { queplanillaes = value; }
         }
 
-        private string g34ppkq5m900 = "";
+        private string archibo = "";
         public string archiboCreado
         {
-            get { return g34ppkq5m900; }
-            set { g34ppkq5m900 = value; }
+            get { return archibo; }
+            set { archibo = value; }
         }
-        private string g34ppkq5m900x = "";
+        private string pinpreparer = "";
         public string PINPREPARER
         {
-            get { return g34ppkq5m900x; }
-            set { g34ppkq5m900x = value; }
+            get { return pinpreparer; }
+            set { pinpreparer = value; }
         }
         Classfechas1 fc = new Classfechas1();
         Cautom c = new Cautom();
