@@ -46,10 +46,10 @@ namespace syveza
         string marbcolp = "";
         string macolp = "";
         string tmacolp = "";
-        string tmacolpXX = "";
+        string iba = "";
         string macolpx = "";
         //!=== FIN ENCABE      
-        string vll806rfxx1demkmpsp = "";
+        string ipadresrecorded = "";
         public string listaqerrores = "";
     #endregion
         public ClassXLMLARGA()
@@ -116,9 +116,9 @@ namespace syveza
         public string TSoftwareIdm { get => marbcolp; set => marbcolp = value; }
         public string TFormVersion { get => macolp; set => macolp = value; }
         public string TipopreparadorEsp1ind2 { get => tmacolp; set => tmacolp = value; }
-        public string IBA { get => tmacolpXX; set => tmacolpXX = value; }
+        public string IBA { get => iba; set => iba = value; }
         public string TSoftwareVersion { get => macolpx; set => macolpx = value; }
-        public string Ipadresrecorded { get => vll806rfxx1demkmpsp; set => vll806rfxx1demkmpsp = value; }
+        public string Ipadresrecorded { get => ipadresrecorded; set => ipadresrecorded = value; }
         #endregion
         #region "Anejos"
         /// <summary>
