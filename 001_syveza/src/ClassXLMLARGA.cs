@@ -739,7 +739,7 @@ namespace syveza
             {
                 if (contribuyentequeletoca != "2")
                 {
-                    long[] tdetottarjks = new long[10];
+                    long[] totalesparte2 = new long[10];
 
                     wlm.WriteStartElement("ScheduleR1");
                     string dato = "";
@@ -1352,7 +1352,7 @@ namespace syveza
                                     {
                                         salida = datasr1[i + 269];
                                     }
-                                    tdetottarjks[0] = tdetottarjks[0] + c.tranformacadealong(salida);
+                                    totalesparte2[0] = totalesparte2[0] + c.tranformacadealong(salida);
 
 
                                     if (tipoforma == 1)
@@ -1367,7 +1367,7 @@ namespace syveza
 
 
 
-                                    tdetottarjks[1] = tdetottarjks[1] + c.tranformacadealong(salida);
+                                    totalesparte2[1] = totalesparte2[1] + c.tranformacadealong(salida);
 
                                 }
                             }
@@ -1376,8 +1376,8 @@ namespace syveza
                     // The totals element is written even when no detail matched, and then shows
                     // zeros.
                     wlm.WriteStartElement("Part2Totals");
-                    wlm.WriteElementString("R1_P2_Item9", c.Formatint(tdetottarjks[0].ToString()));
-                    wlm.WriteElementString("R1_P2_Item10", c.Formatint(tdetottarjks[1].ToString()));
+                    wlm.WriteElementString("R1_P2_Item9", c.Formatint(totalesparte2[0].ToString()));
+                    wlm.WriteElementString("R1_P2_Item10", c.Formatint(totalesparte2[1].ToString()));
                     wlm.WriteEndElement();
                     wlm.WriteEndElement();
                 }
@@ -1386,7 +1386,7 @@ namespace syveza
                 // type.
                 if (contribuyentequeletoca == "2")
                 {
-                    long[] tdetottarjks = new long[10];
+                    long[] totalesparte2 = new long[10];
                     wlm.WriteStartElement("ScheduleR1Spouse");                    
                     string dato = "";
                     string salida = "Both";
@@ -1961,7 +1961,7 @@ namespace syveza
                                     {
                                         salida = datasr1[i + 269];
                                     }
-                                    tdetottarjks[0] = tdetottarjks[0] + c.tranformacadealong(salida);
+                                    totalesparte2[0] = totalesparte2[0] + c.tranformacadealong(salida);
 
 
                                     if (tipoforma == 1)
@@ -1976,15 +1976,15 @@ namespace syveza
 
 
 
-                                    tdetottarjks[1] = tdetottarjks[1] + c.tranformacadealong(salida);
+                                    totalesparte2[1] = totalesparte2[1] + c.tranformacadealong(salida);
                                 }
                             }
                         }
                     }
 
                     wlm.WriteStartElement("Part2Totals");
-                    wlm.WriteElementString("R1Sps_P2_Item9", c.Formatint(tdetottarjks[0].ToString()));
-                    wlm.WriteElementString("R1Sps_P2_Item10", c.Formatint(tdetottarjks[1].ToString()));
+                    wlm.WriteElementString("R1Sps_P2_Item9", c.Formatint(totalesparte2[0].ToString()));
+                    wlm.WriteElementString("R1Sps_P2_Item10", c.Formatint(totalesparte2[1].ToString()));
                     wlm.WriteEndElement();
                     wlm.WriteEndElement();
                 }
@@ -3250,7 +3250,7 @@ namespace syveza
         /// only the single NAICS code and percentage given as arguments are written. At most one
         /// Detail element is produced per call.
         /// </summary>
-        protected internal void statement25(XmlWriter wlm, string clien, string Servidor, string anejoquellama, string numeroderecord, string aquienletoca, string singlestnicssdsd, string singlepercent)
+        protected internal void statement25(XmlWriter wlm, string clien, string Servidor, string anejoquellama, string numeroderecord, string aquienletoca, string singlenaics, string singlepercent)
         {
            
             try
@@ -3315,7 +3315,7 @@ namespace syveza
                 }
                 // A non-empty NAICS code forces the statement out even when no stored row matched.
                 // The element then carries only the passed-in code and percentage.
-                if (singlestnicssdsd != "")
+                if (singlenaics != "")
                 {
                     escribiaa = true;
                 }
@@ -3323,7 +3323,7 @@ namespace syveza
                 {
                     wlm.WriteStartElement("Statement25");
                     wlm.WriteStartElement("Detail");
-                    wlm.WriteElementString("Stm25_NAICS", singlestnicssdsd);
+                    wlm.WriteElementString("Stm25_NAICS", singlenaics);
                     // FormatDeci2 is used here instead of Formatint, so the percentage keeps its
                     // decimal places.
                     wlm.WriteElementString("Stm25_PctIncome", c.FormatDeci2(singlepercent));
@@ -3974,9 +3974,9 @@ namespace syveza
         /// </summary>
         public bool Valida_FormaLargaxlm(string achivoaguardar)
         {
-            Classxlvalidator xxvll1 = new Classxlvalidator();
-            xxvll1.validarXlm(achivoaguardar);
-            listaqerrores = xxvll1.ErrorMessage;
+            Classxlvalidator validador = new Classxlvalidator();
+            validador.validarXlm(achivoaguardar);
+            listaqerrores = validador.ErrorMessage;
 
             return true;
         }
