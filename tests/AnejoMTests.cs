@@ -372,7 +372,7 @@ namespace tests
             string visto = null;
             Llenando<AnejoE1>(Enlace(m.linkLabel2), f => visto = f.Controls["textBox7"].Text);
             Assert.Equal("EDIFICIO", visto);
-            Assert.Contains("<E1_ItemA>0</E1_ItemA><E1_ItemB>500</E1_ItemB><E1_ItemC>0</E1_ItemC><E1_Total>500</E1_Total>", Xml((x, w) => x.e1e1e1(w, "1", "1", "m", "c1")));
+            Assert.Contains("<E1_ItemA>0</E1_ItemA><E1_ItemB>500</E1_ItemB><E1_ItemC>0</E1_ItemC><E1_Total>500</E1_Total>", Xml((x, w) => x.anejoE1(w, "1", "1", "m", "c1")));
         }
 
         [Fact]
@@ -393,7 +393,7 @@ namespace tests
             string visto = null;
             Llenando<AnejoEProto>(Enlace(m.linkLabel3), f => visto = f.Controls["textBox7"].Text + f.Controls["textBox31"].Text);
             Assert.Equal("EQUIPO50", visto);
-            string xml = Xml((x, w) => x.eee(w, "1", "1", "m", "c1", "1"));
+            string xml = Xml((x, w) => x.anejoE(w, "1", "1", "m", "c1", "1"));
             Assert.Contains("<E_Col4_ItemB>300</E_Col4_ItemB>", xml);
             Assert.Contains("<E_Col6_ItemB>400</E_Col6_ItemB>", xml);
             Assert.Contains("<E_Col6_ItemF>50</E_Col6_ItemF></Column6><E_VehicleLeaseNumber>0</E_VehicleLeaseNumber><E_Total>450</E_Total>", xml);

@@ -6,7 +6,7 @@ namespace syveza
     /// <summary>
     /// Anejo E1 of one page of a schedule (anejoqueletocajklm, e.g. "m") for one person: the
     /// assets of items A to C and their depreciation of this year, whose total the caller reads
-    /// back with the page's number. Kept where ClassXLMLARGA.e1e1e1 reads them.
+    /// back with the page's number. Kept where ClassXLMLARGA.anejoE1 reads them.
     /// </summary>
     public class AnejoE1 : SubAnejo
     {

@@ -6,7 +6,7 @@ namespace syveza
     /// <summary>
     /// Anejo E (depreciation) of one page of a schedule for one person: the assets of items A to
     /// E, item F and the vehicle lease, and the total of this year's depreciation. Kept where
-    /// ClassXLMLARGA.eee reads them; the sequence number is the caller's.
+    /// ClassXLMLARGA.anejoE reads them; the sequence number is the caller's.
     /// </summary>
     public class AnejoEProto : SubAnejo
     {

@@ -2240,7 +2240,7 @@ namespace syveza
         /// 8 for this person, record and schedule. It returns whether the schedule was written, and
         /// returns false on any exception.
         /// </summary>
-        protected internal bool e1e1e1(XmlWriter wlm, string contribullente, string numeroderecordenjklm, string anejoqueletocajklm, string clienteid)
+        protected internal bool anejoE1(XmlWriter wlm, string contribullente, string numeroderecordenjklm, string anejoqueletocajklm, string clienteid)
         {
             try
             {
@@ -2406,7 +2406,7 @@ namespace syveza
         /// 5, and gives ItemF and the vehicle lease amount. It returns whether anything was
         /// written.
         /// </summary>
-        protected internal bool eee(XmlWriter wlm, string contribullente, string numeroderecordenjklm, string anejoqueletocajklm, string clienteid, string secuensia)
+        protected internal bool anejoE(XmlWriter wlm, string contribullente, string numeroderecordenjklm, string anejoqueletocajklm, string clienteid, string secuensia)
         {
             try
             {

@@ -180,7 +180,7 @@ namespace syveza
 
         /// <summary>
         /// Keeps asset row n (from 1) in record Clientid + n + sufijo, in the row ClassXLMLARGA
-        /// reads (e1e1e1, eee, statement17, statement18): the six columns at slots 1, 3, 4, 6, 7
+        /// reads (anejoE1, anejoE, statement17, statement18): the six columns at slots 1, 3, 4, 6, 7
         /// and 8, the page's number at 11, the person at 12 and the schedule's letter at 13.
         /// </summary>
         protected void filasdebienes(int cuantas, string sufijo, string numero, string quien, string anejo)
