@@ -2965,19 +2965,19 @@ namespace syveza
                 FEchaacheka2 = FEchaacheka2.Replace(" ", "-");
 
                 string[] cambiafnacimi = FEchaachek.Split('-');
-                int diodhdia = this.tranformacadeainte(cambiafnacimi[0]);
-                int diodajl = this.tranformacadeainte(cambiafnacimi[1]);
-                int diohfla = this.tranformacadeainte(cambiafnacimi[2]);
+                int dia1 = this.tranformacadeainte(cambiafnacimi[0]);
+                int mes1 = this.tranformacadeainte(cambiafnacimi[1]);
+                int ano1 = this.tranformacadeainte(cambiafnacimi[2]);
 
                 string[] cambiarcertifi = FEchaacheka2.Split('-');
-                int ejkldia = this.tranformacadeainte(cambiarcertifi[0]);
-                int atrkm8 = this.tranformacadeainte(cambiarcertifi[1]);
-                int sapzdisa = this.tranformacadeainte(cambiarcertifi[2]);
+                int dia2 = this.tranformacadeainte(cambiarcertifi[0]);
+                int mes2 = this.tranformacadeainte(cambiarcertifi[1]);
+                int ano2 = this.tranformacadeainte(cambiarcertifi[2]);
 
                 if (unomas6mesesCero6mesesomenos == 1)
                 {
                     int elidios = 0;
-                    if (diohfla == sapzdisa)
+                    if (ano1 == ano2)
                     {
                         elidios = 1;
                     }
@@ -2989,29 +2989,29 @@ namespace syveza
                     switch (elidios)
                     {
                         case 1:
-                            if (atrkm8 < diodajl)
+                            if (mes2 < mes1)
                             {
                                 eltru = false;
                             }
 
-                            if (atrkm8 > diodajl)
+                            if (mes2 > mes1)
                             {
-                                atrkm8 = atrkm8 - diodajl;
+                                mes2 = mes2 - mes1;
 
-                                if (atrkm8 > 6)
+                                if (mes2 > 6)
                                 {
                                     eltru = true;
                                 }
                                 // Exactly six months apart is decided by the first field: a later
                                 // first field in the second date counts as more than six months.
-                                if (atrkm8 == 6)
+                                if (mes2 == 6)
                                 {
-                                    if (ejkldia <= diodhdia)
+                                    if (dia2 <= dia1)
                                     {
                                         eltru = false;
                                     }
 
-                                    if (ejkldia > diodhdia)
+                                    if (dia2 > dia1)
                                     {
                                         eltru = true;
                                     }
@@ -3022,22 +3022,22 @@ namespace syveza
                             break;
                         case 2:
 
-                            int difio = sapzdisa - diohfla;
+                            int difio = ano2 - ano1;
 
                             if (difio == 1)
                             {
-                                if (atrkm8 >= diodajl)
+                                if (mes2 >= mes1)
                                 {
                                     eltru = true;
                                 }
 
-                                if (diodajl > atrkm8)
+                                if (mes1 > mes2)
                                 {
                                     // Across a year boundary, the month gap counts the months left
                                     // in the first year plus the months into the second. For
                                     // example, 10 and then 3 gives 12 - 10 + 3 = 5.
-                                    difio = 12 - diodajl;
-                                    difio = difio + atrkm8;
+                                    difio = 12 - mes1;
+                                    difio = difio + mes2;
 
                                     if (difio > 6)
                                     {
@@ -3045,12 +3045,12 @@ namespace syveza
                                     }
                                     if (difio == 6)
                                     {
-                                        if (diodhdia > ejkldia)
+                                        if (dia1 > dia2)
                                         {
                                             eltru = false;
                                         }
 
-                                        if (diodhdia <= ejkldia)
+                                        if (dia1 <= dia2)
                                         {
                                             eltru = true;
                                         }
@@ -3079,7 +3079,7 @@ namespace syveza
                 {
 
                     int elido = 0;
-                    if (diohfla == sapzdisa)
+                    if (ano1 == ano2)
                     {
                         elido = 1;
                     }
@@ -3090,28 +3090,28 @@ namespace syveza
                     switch (elido)
                     {
                         case 1:
-                            if (atrkm8 < diodajl)
+                            if (mes2 < mes1)
                             {
                                 eltru = false;
                             }
 
-                            if (atrkm8 > diodajl)
+                            if (mes2 > mes1)
                             {
 
-                                atrkm8 = atrkm8 - diodajl;
+                                mes2 = mes2 - mes1;
 
-                                if (atrkm8 < 6)
+                                if (mes2 < 6)
                                 {
                                     eltru = true;
                                 }
-                                if (atrkm8 == 6)
+                                if (mes2 == 6)
                                 {
-                                    if (ejkldia <= diodhdia)
+                                    if (dia2 <= dia1)
                                     {
                                         eltru = true;
                                     }
 
-                                    if (ejkldia > diodhdia)
+                                    if (dia2 > dia1)
                                     {
                                         eltru = false;
                                     }
@@ -3120,7 +3120,7 @@ namespace syveza
 
                             // In mode 0, the same second field in the same year counts as within
                             // six months.
-                            else if (atrkm8 == diodajl)
+                            else if (mes2 == mes1)
                             {
                                 eltru = true;
                             }
@@ -3128,19 +3128,19 @@ namespace syveza
 
                         case 2:
 
-                            int difio = sapzdisa - diohfla;
+                            int difio = ano2 - ano1;
 
                             if (difio == 1)
                             {
-                                if (atrkm8 >= diodajl)
+                                if (mes2 >= mes1)
                                 {
                                     eltru = false;
                                 }
 
-                                if (diodajl > atrkm8)
+                                if (mes1 > mes2)
                                 {
-                                    difio = 12 - diodajl;
-                                    difio = atrkm8 + difio;
+                                    difio = 12 - mes1;
+                                    difio = mes2 + difio;
 
                                     if (difio <= 6)
                                     {
@@ -3153,12 +3153,12 @@ namespace syveza
                                     }
                                     if (difio == 6)
                                     {
-                                        if (diodhdia > ejkldia)
+                                        if (dia1 > dia2)
                                         {
                                             eltru = false;
                                         }
 
-                                        if (diodhdia <= ejkldia)
+                                        if (dia1 <= dia2)
                                         {
                                             eltru = true;
                                         }
@@ -3189,38 +3189,38 @@ namespace syveza
 
 
 
-                        if (diohfla == sapzdisa)
+                        if (ano1 == ano2)
                         {
                             eltru = true;
                         }
-                        if (diohfla != sapzdisa)
+                        if (ano1 != ano2)
                         {
-                            sapzdisa = sapzdisa - diohfla;
-                            if (sapzdisa == 1)
+                            ano2 = ano2 - ano1;
+                            if (ano2 == 1)
                             {
 
 
 
-                                if (atrkm8 > diodajl)
+                                if (mes2 > mes1)
                                 {
                                     eltru = false;
                                 }
 
-                                if (atrkm8 < diodajl)
+                                if (mes2 < mes1)
                                 {
                                     eltru = true;
                                 }
-                                if (atrkm8 == diodajl)
+                                if (mes2 == mes1)
                                 {
-                                    if (ejkldia > diodhdia)
+                                    if (dia2 > dia1)
                                     {
                                         eltru = false;
                                     }
-                                    if (ejkldia < diodhdia)
+                                    if (dia2 < dia1)
                                     {
                                         eltru = true;
                                     }
-                                    if (ejkldia == diodhdia)
+                                    if (dia2 == dia1)
                                     {
                                         eltru = false;
                                     }
@@ -3248,13 +3248,13 @@ namespace syveza
                 if (unomas6mesesCero6mesesomenos == 2)
                 {
                     eltru = false;
-                    if (diohfla == sapzdisa)
+                    if (ano1 == ano2)
                     {
                         eltru = false;
                     }
-                    if (diohfla < sapzdisa)
+                    if (ano1 < ano2)
                     {
-                        int difio = sapzdisa - diohfla;
+                        int difio = ano2 - ano1;
 
                         if (difio > 1)
                         {
@@ -3262,13 +3262,13 @@ namespace syveza
                         }
                         else if (difio == 1)
                         {
-                            if (atrkm8 > diodajl)
+                            if (mes2 > mes1)
                             {
                                 eltru = true;
                             }
-                            else if (atrkm8 == diodajl)
+                            else if (mes2 == mes1)
                             {
-                                if (ejkldia > diodhdia)
+                                if (dia2 > dia1)
                                 {
                                     eltru = true;
                                 }
@@ -3304,17 +3304,17 @@ namespace syveza
                 FEchaacheka2 = FEchaacheka2.Replace(" ", "-");
 
                 string[] cambiafnacimi = FEchaachek.Split('-');
-                int diodhdia = this.tranformacadeainte(cambiafnacimi[0]);
-                int diodajl = this.tranformacadeainte(cambiafnacimi[1]);
-                int diohfla = this.tranformacadeainte(cambiafnacimi[2]);
+                int dia1 = this.tranformacadeainte(cambiafnacimi[0]);
+                int mes1 = this.tranformacadeainte(cambiafnacimi[1]);
+                int ano1 = this.tranformacadeainte(cambiafnacimi[2]);
 
                 string[] cambiarcertifi = FEchaacheka2.Split('-');
-                int ejkldia = this.tranformacadeainte(cambiarcertifi[0]);
-                int atrkm8 = this.tranformacadeainte(cambiarcertifi[1]);
-                int sapzdisa = this.tranformacadeainte(cambiarcertifi[2]);
+                int dia2 = this.tranformacadeainte(cambiarcertifi[0]);
+                int mes2 = this.tranformacadeainte(cambiarcertifi[1]);
+                int ano2 = this.tranformacadeainte(cambiarcertifi[2]);
 
                 int techou = 0;
-                if (diohfla == sapzdisa)
+                if (ano1 == ano2)
                 {
                     techou = 2;
                 }
@@ -3326,33 +3326,33 @@ namespace syveza
                 switch (techou)
                 {
                     case 1:
-                        diohfla = diohfla - sapzdisa;
+                        ano1 = ano1 - ano2;
 
-                        if (diohfla < -1)
+                        if (ano1 < -1)
                         {
                             proba = true;
                         }
 
-                        if (diohfla == -1)
+                        if (ano1 == -1)
                         {
-                            if (atrkm8 < diodajl)
+                            if (mes2 < mes1)
                             {
                                 proba = false;
                             }
 
-                            if (atrkm8 > diodajl)
+                            if (mes2 > mes1)
                             {
                                 proba = true;
                             }
 
-                            if (atrkm8 == diodajl)
+                            if (mes2 == mes1)
                             {
-                                if (ejkldia < diodhdia)
+                                if (dia2 < dia1)
                                 {
                                     proba = false;
                                 }
 
-                                if (ejkldia > diodhdia)
+                                if (dia2 > dia1)
                                 {
                                     proba = true;
                                 }
@@ -3403,17 +3403,17 @@ namespace syveza
 
 
                 string[] cambiafnacimi = FEchaachek.Split('-');
-                int diodhdia = this.tranformacadeainte(cambiafnacimi[0]);
-                int diodajl = this.tranformacadeainte(cambiafnacimi[1]);
-                int diohfla = this.tranformacadeainte(cambiafnacimi[2]);
+                int dia1 = this.tranformacadeainte(cambiafnacimi[0]);
+                int mes1 = this.tranformacadeainte(cambiafnacimi[1]);
+                int ano1 = this.tranformacadeainte(cambiafnacimi[2]);
 
                 string[] cambiarcertifi = FEchaacheka2.Split('-');
-                int ejkldia = this.tranformacadeainte(cambiarcertifi[0]);
-                int atrkm8 = this.tranformacadeainte(cambiarcertifi[1]);
-                int sapzdisa = this.tranformacadeainte(cambiarcertifi[2]);
+                int dia2 = this.tranformacadeainte(cambiarcertifi[0]);
+                int mes2 = this.tranformacadeainte(cambiarcertifi[1]);
+                int ano2 = this.tranformacadeainte(cambiarcertifi[2]);
 
                 int marky = 0;
-                if (diohfla == sapzdisa)
+                if (ano1 == ano2)
                 {
                     marky = 2;
                 }
@@ -3425,32 +3425,32 @@ namespace syveza
                 switch (marky)
                 {
                     case 1:
-                        sapzdisa = sapzdisa - diohfla;
+                        ano2 = ano2 - ano1;
 
-                        if (sapzdisa > 1)
+                        if (ano2 > 1)
                         {
                             proba = false;
                         }
 
-                        if (sapzdisa == 1)
+                        if (ano2 == 1)
                         {
-                            if (atrkm8 < diodajl)
+                            if (mes2 < mes1)
                             {
                                 proba = true;
                             }
 
-                            if (atrkm8 > diodajl)
+                            if (mes2 > mes1)
                             {
                                 proba = false;
                             }
 
-                            if (atrkm8 == diodajl)
+                            if (mes2 == mes1)
                             {
-                                if (ejkldia < diodhdia)
+                                if (dia2 < dia1)
                                 {
                                     proba = true;
                                 }
-                                if (ejkldia > diodhdia)
+                                if (dia2 > dia1)
                                 {
                                     proba = false;
                                 }
