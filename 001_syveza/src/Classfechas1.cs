@@ -3894,15 +3894,15 @@ namespace syveza
                 string anoContribu = Anoo;
 
 
-                int mcsm2 = this.tranformacadeainte(heading[40]);
-                int dda2 = this.tranformacadeainte(heading[41]);
-                int anpo2 = this.tranformacadeainte(heading[42]);
+                int dia = this.tranformacadeainte(heading[40]);
+                int mes = this.tranformacadeainte(heading[41]);
+                int ano = this.tranformacadeainte(heading[42]);
 
                 if (unocontry2conyug == 2)
                 {
-                    mcsm2 = this.tranformacadeainte(heading[47]);
-                    dda2 = this.tranformacadeainte(heading[48]);
-                    anpo2 = this.tranformacadeainte(heading[49]);
+                    dia = this.tranformacadeainte(heading[47]);
+                    mes = this.tranformacadeainte(heading[48]);
+                    ano = this.tranformacadeainte(heading[49]);
                 }
 
 
@@ -3910,17 +3910,17 @@ namespace syveza
 
                 int expir26 = 16;
                 int correrpasos26 = this.tranformacadeainte(anoContribu) - expir26;
-                if (correrpasos26 > anpo2)
+                if (correrpasos26 > ano)
                 {
                     retorna = true;
                 }
-                if (correrpasos26 == anpo2)
+                if (correrpasos26 == ano)
                 {
-                    if (dda2 < 12)
+                    if (mes < 12)
                     {
                         retorna = true;
                     }
-                    if (dda2 == 12 && mcsm2 < 31)
+                    if (mes == 12 && dia < 31)
                     {
                         retorna = true;
                     }
@@ -3946,15 +3946,15 @@ namespace syveza
                 string anoContribu = Anoo;
 
 
-                int mcsm2 = this.tranformacadeainte(heading[40]);
-                int dda2 = this.tranformacadeainte(heading[41]);
-                int anpo2 = this.tranformacadeainte(heading[42]);
+                int dia = this.tranformacadeainte(heading[40]);
+                int mes = this.tranformacadeainte(heading[41]);
+                int ano = this.tranformacadeainte(heading[42]);
 
                 if (unocontry2conyug == 2)
                 {
-                    mcsm2 = this.tranformacadeainte(heading[47]);
-                    dda2 = this.tranformacadeainte(heading[48]);
-                    anpo2 = this.tranformacadeainte(heading[49]);
+                    dia = this.tranformacadeainte(heading[47]);
+                    mes = this.tranformacadeainte(heading[48]);
+                    ano = this.tranformacadeainte(heading[49]);
                 }
 
 
@@ -3962,7 +3962,7 @@ namespace syveza
 
                 int expir26 = 26;
                 int correrpasos26 = this.tranformacadeainte(anoContribu) - expir26;
-                if (correrpasos26 > anpo2)
+                if (correrpasos26 > ano)
                 {
                     retorna = true;
                 }
@@ -3986,15 +3986,15 @@ namespace syveza
                 //fecha contribu
                 string anoContribu = Anoo;
 
-                int mcsm2 = this.tranformacadeainte(heading[40]);
-                int dda2 = this.tranformacadeainte(heading[41]);
-                int anpo2 = this.tranformacadeainte(heading[42]);
+                int dia = this.tranformacadeainte(heading[40]);
+                int mes = this.tranformacadeainte(heading[41]);
+                int ano = this.tranformacadeainte(heading[42]);
 
                 if (unocontry2conyug == 2)
                 {
-                    mcsm2 = this.tranformacadeainte(heading[47]);
-                    dda2 = this.tranformacadeainte(heading[48]);
-                    anpo2 = this.tranformacadeainte(heading[49]);
+                    dia = this.tranformacadeainte(heading[47]);
+                    mes = this.tranformacadeainte(heading[48]);
+                    ano = this.tranformacadeainte(heading[49]);
                 }
 
 
@@ -4002,7 +4002,7 @@ namespace syveza
 
                 int expir26 = edadaverify;
                 int correrpasos26 = this.tranformacadeainte(anoContribu) - expir26;
-                if (correrpasos26 > anpo2)
+                if (correrpasos26 > ano)
                 {
                     retorna = true;
                 }
