@@ -12,11 +12,11 @@ namespace syveza
       int inicio = -1;
       try
       {
-        string str1 = dataaimp[20];
-        string str2 = dataaimp[19];
-        string str3 = dataaimp[21];
+        string numerodecontrol = dataaimp[20];
+        string numerodeconfirmacion = dataaimp[19];
+        string segurosocial = dataaimp[21];
         this.Cotry1Conyuge2 = "";
-        if (this.Heading[28] == str3)
+        if (this.Heading[28] == segurosocial)
         {
           try
           {
@@ -41,7 +41,7 @@ namespace syveza
             this.c.trampa(1, ex.Message);
           }
         }
-        if (this.Heading[46] == str3)
+        if (this.Heading[46] == segurosocial)
         {
           try
           {
@@ -66,24 +66,24 @@ namespace syveza
             this.c.trampa(1, ex.Message);
           }
         }
-        bool flag1 = false;
-        bool flag2 = true;
+        bool importado = false;
+        bool agregar = true;
         for (int index = 0; index < this.cadenadinamica.Count; ++index)
         {
           if (this.dt.DSP == this.cadenadinamica[index].ToString())
           {
             int num = 0;
-            if (this.cadenadinamica[index + 38].ToString() == str1)
+            if (this.cadenadinamica[index + 38].ToString() == numerodecontrol)
               ++num;
-            if (this.cadenadinamica[index + 48].ToString() == str2)
+            if (this.cadenadinamica[index + 48].ToString() == numerodeconfirmacion)
               ++num;
             if (num == 2)
-              flag2 = false;
+              agregar = false;
           }
         }
         if (this.Cotry1Conyuge2 == "")
-          flag2 = false;
-        if (flag2)
+          agregar = false;
+        if (agregar)
         {
           this.numeroderecordActual = this.numero_maximo_derecord_mas_Uno().ToString();
           inicio = this.cadenadinamica.Count;
@@ -295,11 +295,11 @@ namespace syveza
           for (int index = 0; index < 100; ++index)
             this.cadenadinamica.Add("");
           inicio = -1;
-          flag1 = true;
+          importado = true;
         }
-        if (flag1)
+        if (importado)
           this.guarda();
-        return flag1;
+        return importado;
       }
       catch (ArgumentOutOfRangeException)
       {
