@@ -817,7 +817,7 @@ namespace syveza
         /// </summary>
         private void preview()
         {
-            int dirt = (int)c.tranformacadeainte(this.tipodirecionse);
+            int dirt = c.tranformacadeainte(this.tipodirecionse);
             try
             {
                 switch (dirt)
@@ -899,7 +899,7 @@ namespace syveza
             {
                 bool OkRequirido = true;
 
-                int jaka = (int)c.tranformacadeainte(this.tipodirecionse);
+                int jaka = c.tranformacadeainte(this.tipodirecionse);
                 // Type 8 is checked here without Trim and again in its switch case with Trim; the
                 // trimmed check is the stricter one, so a field of only spaces still fails.
                 if(jaka ==8)
