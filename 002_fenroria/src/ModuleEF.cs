@@ -65,7 +65,7 @@ namespace fenroria
         public static Classfechas1 f1;
         public static Cautom cc;
         public static Clasedata dt;
-        public static Class1enviadordataaaaaa yuomemxf;
+        public static Class1enviadordataaaaaa enviadordata;
         public static Classdatahandler dd;
         public static Classpueblos_crimypat pueblos;
         public static Efiledataextra efs;
@@ -200,7 +200,7 @@ namespace fenroria
             f1 = new Classfechas1();
             cc = new Cautom();
             dt = new Clasedata();
-            yuomemxf = new Class1enviadordataaaaaa();
+            enviadordata = new Class1enviadordataaaaaa();
             dd = new Classdatahandler();
             pueblos = new Classpueblos_crimypat();
             CompanyData = new string[153];
