@@ -44,10 +44,10 @@ namespace syveza
         public String Ano{ set{carling=value;} get{return carling;} }
         string memlocat = "";
         public String Diaplanilla{ set{memlocat=value;} get{return memlocat;} }
-        string memlocatxxx = "";
-        public string ESpecialista{ set{memlocatxxx=value;} get{return memlocatxxx;} }
-        String[] valrwr = new String[151];
-        public String[] W2{set{valrwr=value;}get{return valrwr;}}
+        string especialista = "";
+        public string ESpecialista{ set{especialista=value;} get{return especialista;} }
+        String[] w2 = new String[151];
+        public String[] W2{set{w2=value;}get{return w2;}}
         public ClassIRSCHECK(){ }
         public ClassIRSCHECK(String Servi, String Clien, String[] head)
         {
