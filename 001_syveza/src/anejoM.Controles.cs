@@ -12,11 +12,11 @@ namespace syveza
         bool Callatetrue = false, derbugin = false, datasalidasyactivado = false, ingresodesalario = false;
         string estadopersonalfinalano = "";
         public string sumadeanejosaexportarPropiedad = "";
-        long enzo1 = 0, enzo4pt58 = 0, enzo4pt58c = 0;
-        long cz75386 = 0, cz75386p = 0, cz75386ppk = 0, cz75386ppkw = 0, cz75386ppkwx = 0;
-        long cz75386ppkwxs = 0, cz75386ppkwxss = 0, cz75386ppkwxssd = 0, cz75386ppkwxsss = 0, cz75386ppkwxy = 0;
-        int valbool80 = 0;
-        bool fxxco = false, rason92 = false, rason92b = false, autofogliocl79e = false, autofogliocl79ee = false, teebu1x = false;
+        long ventanetaConyug = 0, ley135_2014Otrosanejos = 0, ley135_2014OtrosanejosC = 0;
+        long primasseguro = 0, primasseguroConyug = 0, telecomunicacionesPagados = 0, telecomunicacionesPagadosy = 0, anunciosPagados = 0;
+        long anejoxxx = 0, anejoxxxY = 0, anejoxxx1 = 0, anejoxxx1Y = 0, anunciosPagadosy = 0;
+        int efileConfirmado = 0;
+        bool usarX = false, ventaActivosporM = false, noefileporzip = false, medicoa142017Cont = false, medicoa142017Yuge = false, cualifddc = false;
         bool ErorCBAyCOLREG = false, nesesitaIE = false, usaDDC = false, covitloss = false, entidadignorada = false;
         bool NoifilePoraupddcsinmarcar = false, NoifilePor135_2014 = false, NoifilePor6042 = false, NoifilePorCuestionario = false;
         bool NoifilePorCuestionarioSI = false, NoifilePorDetalle = false, NoifilePorEmpleado = false, NoifilePorFECha = false;

@@ -515,13 +515,13 @@ namespace syveza
 
 
         /// <summary>
-        /// Exposes teebu1x. callddc sets it from the deductions dialog's result.
+        /// Exposes cualifddc. callddc sets it from the deductions dialog's result.
         /// </summary>
         public bool CUALIFDDC
         {
 
-            get { return teebu1x; }
-            set { teebu1x = value; }
+            get { return cualifddc; }
+            set { cualifddc = value; }
         }
 
 

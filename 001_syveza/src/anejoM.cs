@@ -17,8 +17,8 @@ namespace syveza
         /// </summary>
         public long ventanetadelanejoConyug
         {
-            get { return enzo1; }
-            set { enzo1 = value; }
+            get { return ventanetaConyug; }
+            set { ventanetaConyug = value; }
         }
 
 
@@ -27,14 +27,14 @@ namespace syveza
         /// </summary>
         public int EfileConfirmado
         {
-            get { return valbool80; }
-            set { valbool80 = value; }
+            get { return efileConfirmado; }
+            set { efileConfirmado = value; }
         }
 
         public bool UsarX
         {
-            get { return fxxco; }
-            set { fxxco = value; }
+            get { return usarX; }
+            set { usarX = value; }
         }
         /// <summary>
         /// Public string fields start as empty strings, so reading them before assignment never
@@ -98,107 +98,107 @@ namespace syveza
 
         public bool VentaActivosporM
         {
-            get { return rason92; }
-            set { rason92 = value; }
+            get { return ventaActivosporM; }
+            set { ventaActivosporM = value; }
         }
 
 
         public long Ley135_2014Otrosanejos
         {
-            get { return enzo4pt58; }
-            set { enzo4pt58 = value; }
+            get { return ley135_2014Otrosanejos; }
+            set { ley135_2014Otrosanejos = value; }
         }
 
         public long Ley135_2014OtrosanejosC
         {
-            get { return enzo4pt58c; }
-            set { enzo4pt58c = value; }
+            get { return ley135_2014OtrosanejosC; }
+            set { ley135_2014OtrosanejosC = value; }
         }
 
 
         public bool Noefileporzip
         {
-            get { return rason92b; }
-            set { rason92b = value; }
+            get { return noefileporzip; }
+            set { noefileporzip = value; }
         }
 
 
 
         public long primasdeseguro
         {
-            get { return cz75386; }
-            set { cz75386 = value; }
+            get { return primasseguro; }
+            set { primasseguro = value; }
         }
 
         public long primasdeseguroConyug
         {
-            get { return cz75386p; }
-            set { cz75386p = value; }
+            get { return primasseguroConyug; }
+            set { primasseguroConyug = value; }
         }
 
 
         public long TelecomunicacionesPagados
         {
-            get { return cz75386ppk; }
-            set { cz75386ppk = value; }
+            get { return telecomunicacionesPagados; }
+            set { telecomunicacionesPagados = value; }
         }
 
         public long TelecomunicacionesPagadosy
         {
-            get { return cz75386ppkw; }
-            set { cz75386ppkw = value; }
+            get { return telecomunicacionesPagadosy; }
+            set { telecomunicacionesPagadosy = value; }
         }
 
         public long AnunciosPagados
         {
-            get { return cz75386ppkwx; }
-            set { cz75386ppkwx = value; }
+            get { return anunciosPagados; }
+            set { anunciosPagados = value; }
         }
 
 
         public long Anejoxxx
         {
-            get { return cz75386ppkwxs; }
-            set { cz75386ppkwxs = value; }
+            get { return anejoxxx; }
+            set { anejoxxx = value; }
         }
 
         public long AnejoxxxY
         {
-            get { return cz75386ppkwxss; }
-            set { cz75386ppkwxss = value; }
+            get { return anejoxxxY; }
+            set { anejoxxxY = value; }
         }
 
 
 
         public long Anejoxxx1
         {
-            get { return cz75386ppkwxssd; }
-            set { cz75386ppkwxssd = value; }
+            get { return anejoxxx1; }
+            set { anejoxxx1 = value; }
         }
 
         public long Anejoxxx1Y
         {
-            get { return cz75386ppkwxsss; }
-            set { cz75386ppkwxsss = value; }
+            get { return anejoxxx1Y; }
+            set { anejoxxx1Y = value; }
         }
 
         public long AnunciosPagadosy
         {
-            get { return cz75386ppkwxy; }
-            set { cz75386ppkwxy = value; }
+            get { return anunciosPagadosy; }
+            set { anunciosPagadosy = value; }
         }
 
 
         public bool Medicoa142017Cont
         {
-            get { return autofogliocl79e; }
-            set { autofogliocl79e = value; }
+            get { return medicoa142017Cont; }
+            set { medicoa142017Cont = value; }
         }
 
         public bool Medicoa142017Yuge
         {
-            get { return autofogliocl79ee; }
-            set { autofogliocl79ee = value; }
+            get { return medicoa142017Yuge; }
+            set { medicoa142017Yuge = value; }
         }
 
 
