@@ -16,7 +16,7 @@ namespace syveza
         /// and linea11deformaj. In quiet mode the form is loaded, summed and closed without showing
         /// it.
         /// </summary>
-        private void llamaaJJJJJ(bool silenteTr)
+        private void llamaAnejoAA(bool silenteTr)
         {
             try
             {
@@ -275,7 +275,7 @@ namespace syveza
                 openFileDialog.Description = "Presione OK para Data año anterior \n \t Hipotecas prestamos iras..";
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string[] msgp = new string[100];
+                    string[] dataanterior = new string[100];
 
                     // With a Servidor set, the user picks the data folder. A path ending in DATA
                     // or DATASE is rejected, and nothing is loaded.
@@ -289,7 +289,7 @@ namespace syveza
                             if (carpetanameFileDD.EndsWith("DATA") || carpetanameFileDD.EndsWith("DATASE"))
                             {
                                 MessageBox.Show("Data no encontrada??");
-                                msgp = null;
+                                dataanterior = null;
                             }
                             else
                             {
@@ -297,7 +297,7 @@ namespace syveza
                                 // Encryption is turned on only around the read and then turned
                                 // back off, so later reads through c are not affected.
                                 c.encripta = true;
-                                msgp = c.BinRecordLectorI(clien + dt.AnejA, carpetanameFileDD);
+                                dataanterior = c.BinRecordLectorI(clien + dt.AnejA, carpetanameFileDD);
 
                                 c.encripta = false;
                             }
@@ -310,21 +310,21 @@ namespace syveza
                         // around the read.
                         c.DirectorioTopeIN = c.DirectorioTopeINpasado;
                         c.encripta = true;
-                        msgp = c.BinRecordLectorI(clien + dt.AnejA, Servidor);
+                        dataanterior = c.BinRecordLectorI(clien + dt.AnejA, Servidor);
                         c.encripta = false;
                         c.DirectorioTopeIN = c.directoriocorrParabacups;
                     }
                     // The record is indexed by field number; entries 33–35 and 45–47 fill the
                     // boxes with the same numbers.
-                    if (msgp != null)
+                    if (dataanterior != null)
                     {
-                        this.textBox33.Text = msgp[33];
-                        this.textBox34.Text = msgp[34];
-                        this.textBox35.Text = msgp[35];
+                        this.textBox33.Text = dataanterior[33];
+                        this.textBox34.Text = dataanterior[34];
+                        this.textBox35.Text = dataanterior[35];
 
-                        this.textBox45.Text = msgp[45];
-                        this.textBox46.Text = msgp[46];
-                        this.textBox47.Text = msgp[47];
+                        this.textBox45.Text = dataanterior[45];
+                        this.textBox46.Text = dataanterior[46];
+                        this.textBox47.Text = dataanterior[47];
                         falso = true;
                     }
                     else

@@ -491,7 +491,7 @@ namespace syveza
 				c.tranformacadealong (AportacionesSistemasgubernamentalesPensionesORretiro);
 				c.tranformacadealong (AportacionesSistemasgubernamentalesPensionesORretiro7C);
 			}
-			llamaaJJJJJ(true);
+			llamaAnejoAA(true);
 			// When proration applies, the two income lines are taken from the current return,
 			// while the derived proration lines keep their saved values until suma recomputes
 			// them.
@@ -1494,13 +1494,13 @@ namespace syveza
 
 	private void linkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
 	{
-		llamaaJJJJJ(false);
+		llamaAnejoAA(false);
 		suma();
 	}
 	
 	private void linkLabel2_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
 	{
-		llamaaJJJJJ(false);
+		llamaAnejoAA(false);
 		suma();
 	}
 	}
