@@ -26,8 +26,7 @@ namespace syveza
 			try
 			{
 				this.textBox57.Text = "";
-				bool flag = this.Juiciofinal2(sender, 2);
-				if (flag)
+				if (this.Juiciofinal2(sender, 2))
 				{
 					ListViewItem listViewItem = new ListViewItem();
 					string str = "";
@@ -86,8 +85,7 @@ namespace syveza
 			}
 			catch (Exception ex)
 			{
-				string status = "err" + ex.Message;
-				this.c.trampa(1, status);
+				this.c.trampa(1, "err" + ex.Message);
 			}
 		}
 
@@ -95,8 +93,7 @@ namespace syveza
 		{
 			try
 			{
-				bool flag = this.listView2.SelectedItems.Count > 0;
-				if (flag)
+				if (this.listView2.SelectedItems.Count > 0)
 				{
 					this.textBox45.Text = this.listView2.SelectedItems[0].SubItems[1].Text;
 					this.textBox46.Text = this.listView2.SelectedItems[0].SubItems[2].Text;
@@ -105,13 +102,11 @@ namespace syveza
 					string text = this.listView2.SelectedItems[0].Text;
 					// If the tag is neither CONT nor CONY, both boxes stay as they were and the
 					// amount comes from SubItems[4].
-					bool flag2 = text == "CONT";
-					if (flag2)
+					if (text == "CONT")
 					{
 						this.checkBox161.Checked = true;
 					}
-					bool flag3 = text == "CONY";
-					if (flag3)
+					if (text == "CONY")
 					{
 						// A CONY row keeps its amount in SubItems[5], so this overwrites the
 						// SubItems[4] value loaded above, which is empty for that tag.
@@ -132,8 +127,7 @@ namespace syveza
 			}
 			catch (Exception ex)
 			{
-				string status = "err" + ex.Message;
-				this.c.trampa(1, status);
+				this.c.trampa(1, "err" + ex.Message);
 			}
 		}
 
