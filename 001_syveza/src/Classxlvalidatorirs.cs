@@ -102,12 +102,6 @@ namespace syveza
             try
             {
             XmlReaderSettings settings = new XmlReaderSettings();
-            XmlSchema ew = new XmlSchema();
-            // The loaded schema keeps its own target namespace, and SourceUri records where it
-            // came from.
-            ew.TargetNamespace = "PR482_2015";
-
-            ew.SourceUri = urchema;
             settings.Schemas.Add(null, urchema);
             // Warnings are passed to the validation handler too, not only errors.
             settings.ValidationFlags = XmlSchemaValidationFlags.ReportValidationWarnings;
@@ -126,21 +120,6 @@ namespace syveza
                 // Any exception from opening or reading ends the check here. It is written to the
                 // console and not rethrown, so the caller gets no failure signal.
                 Console.WriteLine("XML validation failed.\r\nError Message: " + ew.Message);
-            }
-        }
-
-        /// <summary>
-        /// Warnings and errors both arrive here, and neither branch takes any action.
-        /// </summary>
-        private static void booksSettingsValidationEventHandler(object sender, ValidationEventArgs e)
-        {
-            if (e.Severity == XmlSeverityType.Warning)
-            {
-
-            }
-            else if (e.Severity == XmlSeverityType.Error)
-            {
-
             }
         }
 
