@@ -560,7 +560,7 @@ namespace syveza
                         // Removes the record: the marker and every entry up to the next marker
                         // or the end of the list (a record from the form has 202 entries, an
                         // imported one 299).
-                        int fin = tt1 + 1;
+                        var fin = tt1 + 1;
                         while (fin < cadenadinamica.Count && cadenadinamica[fin].ToString() != dt.DSP)
                         {
                             fin++;
