@@ -132,6 +132,31 @@ namespace tests
         }
 
         [Fact]
+        public void Cliente_con_espacio_sin_indice_se_exporta_de_nuevo_e_importa()
+        {
+            string a = Carpeta("A"), b = Path.GetDirectoryName(Carpeta("B/DATA")), trb = Carpeta("T");
+            c.GuardadatabinI(new[] { "JUAN", "" }, "C 2" + dt.Intro, a);
+            c.GuardadatabinI(new[] { "L1", "" }, "C 2" + dt.AnejoL, a);
+            c.GuardadatabinI(new[] { "M1", "" }, "C 2" + dt.AnejoM, a);
+            // An earlier, longer export of the same client, ending in a section no longer saved.
+            File.WriteAllText(Path.Combine(trb, "C 2.Trb"), new string('\n', 4000) + "C 2" + dt.AnejoK + "\nVIEJO^\n");
+
+            bool salio = false, entro = false;
+            Assert.Empty(Dialogos.Cerrando(() =>
+            {
+                salio = new Classbacop { Servidor = a, Clientid = "C 2" }.ExportaUncliente(trb);
+                entro = new Classbacop { Servidor = b }.ImportaUncliente(Path.Combine(trb, "C 2.Trb"));
+            }));
+            Assert.True(salio && entro);
+
+            Assert.Equal(new[] { "JUAN", "" }, c.BinRecordLectorI("C 2" + dt.Intro, b));
+            Assert.Equal(new[] { "L1", "" }, c.BinRecordLectorI("C 2" + dt.AnejoL, b));
+            Assert.Equal(new[] { "M1", "" }, c.BinRecordLectorI("C 2" + dt.AnejoM, b));
+            Assert.False(File.Exists(Path.Combine(b, "DATA", "C 2" + dt.AnejoK)));
+            Assert.True(File.Exists(Path.Combine(b, "DATA", "C_2.nom")));
+        }
+
+        [Fact]
         public void Importar_rechaza_encabezado_con_ruta_y_archivo_que_falta()
         {
             string b = Path.GetDirectoryName(Carpeta("B/DATA")), trb = Carpeta("T");
@@ -157,6 +182,7 @@ namespace tests
         public void Exportar_datos_completos_escribe_cada_carpeta()
         {
             string a = Carpeta("A"), salida = Carpeta("T");
+            File.WriteAllText(Path.Combine(salida, ".Trb"), new string('\n', 4000) + "VIEJO");
             c.GuardadatabinI(new[] { "JUAN" }, "C1" + dt.Intro, a);
             c.GuardadatabinI(new[] { "1,000.00" }, "C1" + dt.AnejA, a);
             Directory.CreateDirectory(Path.Combine(a, "DATASE"));
@@ -178,6 +204,7 @@ namespace tests
                 carpetas++;
             }
             Assert.Equal(2, carpetas);
+            Assert.DoesNotContain("VIEJO", lineas);
         }
 
         [Fact]

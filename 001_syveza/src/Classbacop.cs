@@ -976,7 +976,7 @@ namespace syveza
                         gg = fileread.ReadLine();
                         string[] serL = gg.Split('^');
                         c.GuardadatabinI(serL, Nombrearchivo, Servidor);
-
+                        continue;
                     }
 
 
@@ -2276,9 +2276,8 @@ namespace syveza
 
                 // -------------------------------------------
 
-                System.IO.FileStream fs = new System.IO.FileStream(FilenameD, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
-                // OpenOrCreate with a seek to 0 writes over an existing file from its start, and
-                // bytes beyond the new length stay in place.
+                System.IO.FileStream fs = new System.IO.FileStream(FilenameD, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
+                // Create empties an existing file, so no byte of an earlier, longer export stays.
                 fs.Seek(0, System.IO.SeekOrigin.Begin);
 
 
@@ -2381,8 +2380,8 @@ namespace syveza
 
         /// <summary>
         /// Writes one client's data files into folderYOARCHIVO under the name Clientid plus ".Trb",
-        /// in the layout ImportaUncliente reads. The header is the version line and Servidor. The
-        /// .nom name and the id follow only when the .nom file exists. Then each existing data file
+        /// in the layout ImportaUncliente reads. The header is the version line and Servidor, then
+        /// the .nom name and the id. Then each existing data file
         /// is written as its name line, its content and a blank line. Files that do not exist are
         /// skipped, so only forms with saved data appear.
         /// </summary>
@@ -2426,28 +2425,26 @@ namespace syveza
 
                 // -------------------------------------------
 
-                System.IO.FileStream fs = new System.IO.FileStream(FilenameD, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
-                // The existing file is written over from offset 0 and is not truncated. A longer
-                // earlier export leaves its tail after the new content.
+                System.IO.FileStream fs = new System.IO.FileStream(FilenameD, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
+                // Create empties an existing file, so no byte of an earlier, longer export stays.
                 fs.Seek(0, System.IO.SeekOrigin.Begin);
 
                 byte[] fileb = new byte[fs.Length];
                 System.IO.StreamWriter wr = new System.IO.StreamWriter(fs);
-                // Spaces in the id become underscores only for the .nom name and the id line. The
-                // data file names below use Clientid as given.
+                // Spaces in the id become underscores only for the .nom name. The id line and the
+                // data file names below use Clientid as given, as the importer builds them from it.
                 Nombrearchivo = Clientid.Replace(" ", "_") + ".nom";
                 wr.WriteLine("AMF-Version: 1.950");
                 wr.WriteLine(Servidor);
 
                 // EL LOG CLIENTES
 
-                if (File.Exists(dirclient + separador + "DATA" + separador + Nombrearchivo))
-
+                // The importer reads these two header lines whether or not the .nom file exists.
                 {
 
                     wr.WriteLine(Nombrearchivo);
 
-                    wr.WriteLine(Clientid.Replace(" ", "_"));
+                    wr.WriteLine(Clientid);
 
 
 
