@@ -264,6 +264,12 @@ namespace tests
             Click(d, "button9");
             Assert.True(d.IsDisposed);
             Assert.Equal("1 Ave Ashford Apt 4B", d.adresline2);
+
+            // Closed by the window's close box with fields missing: nothing is handed back.
+            preguntaDire x = Direccion("6");
+            Llena(x, "Condado", "1", "Ashford", " ");
+            x.Close();
+            Assert.Equal(new[] { "", "", "1" }, new[] { x.adresline1, x.adresline2, x.Canselarigualuno });
         }
 
         [Fact]

@@ -1144,6 +1144,7 @@ namespace syveza
                 {
                     // Close triggers FormClosing, which builds adresline1 and adresline2; the
                     // caller reads them after the dialog returns.
+                    this.DialogResult = DialogResult.OK;
                     this.Close();
                 }
                 else
@@ -1165,11 +1166,15 @@ namespace syveza
         }
         /// <summary>
         /// Runs on every close path (OK, CANCEL, the window's close box), so the address lines are
-        /// always rebuilt from the fields here; a cancel only blanks them afterwards, inside
-        /// serrar.
+        /// always rebuilt from the fields here; a cancel, or any close but a checked OK, only
+        /// blanks them afterwards, inside serrar.
         /// </summary>
         private void preguntaDire_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (this.DialogResult != DialogResult.OK)
+            {
+                this.Canselarigualuno = "1";
+            }
             serrar();
         }
         /// <summary>
