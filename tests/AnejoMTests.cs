@@ -415,6 +415,15 @@ namespace tests
         }
 
         [Fact]
+        public void Detalle_4_del_anejo_3_llega_al_total()
+        {
+            new Cautom().GuardadatabinI(new[] { "se34txg", "TERRENO", "300", "114x1", "" }, "c1" + new Clasedata().AnejDETA4, servidor);
+            string xml = Xml((x, w) => x.statement4(w, "1", "c1", 3, "2023", "1"));
+            Assert.Contains("<Stm4_Item2>10</Stm4_Item2>", xml);
+            Assert.Contains("<Stm4_Txp_Total11>300</Stm4_Txp_Total11>", xml);
+        }
+
+        [Fact]
         public void Detalle_29_llega_al_xml_y_vuelve()
         {
             anejoM m = Abrir();

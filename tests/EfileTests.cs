@@ -123,6 +123,38 @@ namespace tests
         }
 
         [Fact]
+        public void Preparador_de_un_extranjero_da_su_direccion()
+        {
+            // The preparer's setup record is read from this machine's own data root.
+            string archivo = Path.Combine(c.DirecionDataI, dt.SetupyConfig);
+            bool habia = File.Exists(archivo), carpeta = Directory.Exists(c.DirecionDataI);
+            string antes = habia ? File.ReadAllText(archivo) : null;
+            try
+            {
+                string[] contador = Vacio(60);
+                contador[3] = "FIRMA UNO"; contador[8] = "66-1234567"; contador[4] = "CALLE SOL 5";
+                contador[11] = "PONCE"; contador[13] = "PR"; contador[14] = "00716";
+                c.GuardadatabinI(contador, dt.SetupyConfig, "");
+                ClassXLM x = Planilla("54321");
+                x.TipopreparadorEsp1ind2 = "1";
+                x.ExtranjeroSi = true;
+                string planilla = Path.Combine(servidor, "1040ss.xml");
+                x.Guarda_1040(planilla, Encabezado(), "C1", 1, "S1", "574213", "2023");
+                XmlDocument d = new XmlDocument();
+                d.Load(planilla);
+                XmlNode direccion = d.GetElementsByTagName("PreparerForeignAddress")[0];
+                Assert.Equal(new[] { "CALLE SOL 5", "PONCE", "PR", "", "00716" },
+                    direccion.ChildNodes.Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+            }
+            finally
+            {
+                if (habia) { File.WriteAllText(archivo, antes); }
+                else if (carpeta) { File.Delete(archivo); }
+                else { Directory.Delete(c.DirecionDataI, true); }
+            }
+        }
+
+        [Fact]
         public void Planilla_sin_PIN_o_sin_records_no_cualifica()
         {
             ClassXLM x = Planilla("");
@@ -165,6 +197,10 @@ namespace tests
             Assert.Contains("Statement99", v.ErrorMessage);
             Assert.Empty(dialogos);
             File.Delete("pruebaarchibo.txt");
+
+            Classxlvalidatorirs irs = new Classxlvalidatorirs();
+            irs.validarXlmIRs(Path.Combine(servidor, "nohay.xml"), "RTN.IITPRM.xsd");
+            Assert.StartsWith("XML validation failed.", irs.ErrorMessage);
         }
 
         [Fact]

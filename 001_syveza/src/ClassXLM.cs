@@ -868,10 +868,13 @@ namespace syveza
                     else
                     {
                         escritor.WriteStartElement("PreparerForeignAddress");
-                        escritor.WriteElementString("AddressLine1Txt", c.quitacaracteresEspecialesypunto(dato));
-                        escritor.WriteElementString("CityNm", dato);
-                        escritor.WriteElementString("ProvinceOrStateNm", dato);
-                        escritor.WriteElementString("CountryCd", dato);
+                        escritor.WriteElementString("AddressLine1Txt", c.quitacaracteresEspecialesypunto(c.tbd(contador[4].Trim())));
+                        escritor.WriteElementString("CityNm", contador[11]);
+                        escritor.WriteElementString("ProvinceOrStateNm", contador[13]);
+                        // The preparer's record holds no country, so the code stays blank, as
+                        // the filer's foreign address does.
+                        escritor.WriteElementString("CountryCd", "");
+                        dato = contador[14];
                         if (dato.Trim() != "")
                         {
                             escritor.WriteElementString("ForeignPostalCd", dato);

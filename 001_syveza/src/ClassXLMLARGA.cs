@@ -2205,9 +2205,9 @@ namespace syveza
                         wlm.WriteElementString("Stm4_Txp_Total6", c.Formatint(acumdadx[6].ToString()));
                         wlm.WriteElementString("Stm4_Txp_Total7", c.Formatint(acumdadx[7].ToString()));
                         wlm.WriteElementString("Stm4_Txp_Total8", c.Formatint(acumdadx[8].ToString()));
-                        // Total11 is filled from slot 9. Slot 10, which anejo 3 fills, is never
-                        // written.
-                        wlm.WriteElementString("Stm4_Txp_Total11", c.Formatint(acumdadx[9].ToString()));
+                        // Total11 is filled from slot 9 (anejo 1) and slot 10 (anejo 3); a call
+                        // fills only one of them.
+                        wlm.WriteElementString("Stm4_Txp_Total11", c.Formatint((acumdadx[9] + acumdadx[10]).ToString()));
                         wlm.WriteEndElement();
                         wlm.WriteStartElement("SpouseTotals");
                         wlm.WriteElementString("Stm4_Sps_Total1", c.Formatint(acumdadx1[1].ToString()));
@@ -2218,7 +2218,7 @@ namespace syveza
                         wlm.WriteElementString("Stm4_Sps_Total6", c.Formatint(acumdadx1[6].ToString()));
                         wlm.WriteElementString("Stm4_Sps_Total7", c.Formatint(acumdadx1[7].ToString()));
                         wlm.WriteElementString("Stm4_Sps_Total8", c.Formatint(acumdadx1[8].ToString()));
-                        wlm.WriteElementString("Stm4_Sps_Total11", c.Formatint(acumdadx1[9].ToString()));
+                        wlm.WriteElementString("Stm4_Sps_Total11", c.Formatint((acumdadx1[9] + acumdadx1[10]).ToString()));
                         wlm.WriteEndElement();
                         wlm.WriteEndElement();
                     }

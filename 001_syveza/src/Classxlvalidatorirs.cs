@@ -117,9 +117,9 @@ namespace syveza
             }
             catch (Exception ew)
             {
-                // Any exception from opening or reading ends the check here. It is written to the
-                // console and not rethrown, so the caller gets no failure signal.
-                Console.WriteLine("XML validation failed.\r\nError Message: " + ew.Message);
+                // Any exception from opening or reading ends the check here. It is added to
+                // ErrorMessage, as a validation message is, so the caller sees the failure.
+                ErrorMessage = ErrorMessage + "XML validation failed.\r\nError Message: " + ew.Message + "\r\n";
             }
         }
 
