@@ -86,6 +86,7 @@ namespace tests
             Assert.Equal(new[] { "", "" }, z.metodo_que_traepuebloyestadoporzip("00000"));
             Assert.Equal(new[] { "New City", "NY" }, z.metodo_que_traepuebloyestadoporzip("10956"));
             Assert.Equal(new[] { "Valley City", "OH" }, z.metodo_que_traepuebloyestadoporzip("44280"));
+            Assert.Equal(new[] { "Nashville", "TN" }, z.metodo_que_traepuebloyestadoporzip("37201"));
         }
 
         [Fact]
@@ -191,8 +192,8 @@ namespace tests
             string conocido = (string)ModuleEF.codigoerr1("INVDDRTNO");
             Assert.Contains("ruta del banco", conocido);
             Assert.Equal("", ModuleEF.mensage4);
-            // An unknown code leaves the last explanation in place.
-            Assert.Equal(conocido, ModuleEF.codigoerr1("NOEXISTE"));
+            // An unknown code gets no explanation, not the previous one.
+            Assert.Equal("", ModuleEF.codigoerr1("NOEXISTE"));
         }
 
         [Fact]
@@ -210,6 +211,10 @@ namespace tests
             Assert.Equal("03/05/2025", f.calculadoraexpiracion("3/5/2015", "2022", true));
             Assert.True(f.MENORRRDE17ANOS("01/15/2010", "2022"));
             Assert.False(f.MENORRRDE17ANOS("01/15/2000", "2022"));
+            // An earlier year is never later, whatever the other two fields hold.
+            Assert.False(f.Chequeodefechamayor_detrue("5/20/2013", "5/10/2014"));
+            Assert.False(f.Chequeodefechamayor_detrue("6/20/2013", "5/20/2014"));
+            Assert.True(f.Chequeodefechamayor_detrue("5/20/2014", "5/10/2014"));
         }
     }
 }

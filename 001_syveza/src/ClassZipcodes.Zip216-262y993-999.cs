@@ -30,10 +30,8 @@ namespace syveza
             if (zip == "99344") { salida[0] = "Othello"; salida[1] = "WA"; }
             if (zip == "99348") { salida[0] = "Prescott"; salida[1] = "WA"; }
             // This town name begins with U+00A0, a no-break space, and that character is copied
-            // into slot 0 exactly as written. An exact comparison of the result with "Mattawa" is
-            // false. String.Trim() in .NET does remove U+00A0, because Char.IsWhiteSpace treats it
-            // as white space, so callers that trim get the bare name. Several other entries below
-            // carry the same leading character.
+            // into slot 0 exactly as written; the lookup trims it off before the town is returned.
+            // Several other entries below carry the same leading character.
             if (zip == "99349") { salida[0] = "\u00A0Mattawa"; salida[1] = "WA"; }
             if (zip == "99350") { salida[0] = "Prosser"; salida[1] = "WA"; }
             if (zip == "99352") { salida[0] = "Richland"; salida[1] = "WA"; }

@@ -314,10 +314,9 @@ namespace syveza
             if (zip == "33853") { salida[0] = "Lake Wales"; salida[1] = "FL"; }
             if (zip == "33854") { salida[0] = "Fedhaven"; salida[1] = "FL"; }
             if (zip == "33855") { salida[0] = "Indian Lake Estates"; salida[1] = "FL"; }
-            // This value begins with U+00A0, a non-breaking space, not a letter. Its length is one
-            // more than the visible name, and an ordinary Trim in .NET removes it. An exact match
-            // against "Nalcrest" fails unless the caller trims first. The same leading character
-            // appears on many later Alabama and Tennessee names, including every Mobile entry.
+            // This value begins with U+00A0, a non-breaking space, not a letter; the lookup trims
+            // it off before the town is returned. The same leading character appears on many
+            // later Alabama and Tennessee names, including every Mobile entry.
             if (zip == "33856") { salida[0] = "\u00A0Nalcrest"; salida[1] = "FL"; }
             if (zip == "33857") { salida[0] = "Lorida"; salida[1] = "FL"; }
             if (zip == "33858") { salida[0] = "Loughman"; salida[1] = "FL"; }
@@ -683,8 +682,7 @@ namespace syveza
             if (zip == "35466") { salida[0] = "Gordo"; salida[1] = "AL"; }
             if (zip == "35468") { salida[0] = "Kellerman"; salida[1] = "AL"; }
             if (zip == "35470") { salida[0] = "Livingston"; salida[1] = "AL"; }
-            // This name carries the same leading U+00A0 as 33856. Length and equality checks on
-            // salida[0] see the extra character.
+            // This name carries the same leading U+00A0 as 33856.
             if (zip == "35474") { salida[0] = "\u00A0Moundville"; salida[1] = "AL"; }
             if (zip == "35477") { salida[0] = "Panola"; salida[1] = "AL"; }
             if (zip == "35480") { salida[0] = "Ralph"; salida[1] = "AL"; }
@@ -967,9 +965,8 @@ namespace syveza
             if (zip == "36586") { salida[0] = "Jackson"; salida[1] = "AL"; }
             if (zip == "36587") { salida[0] = "Wilmer"; salida[1] = "AL"; }
             if (zip == "36590") { salida[0] = "Theodore"; salida[1] = "AL"; }
-            // All Mobile codes from 36601 to 36633 store the name with a leading U+00A0. Grouping
-            // or sorting by salida[0] will keep these apart from any plain "Mobile", and they may
-            // sort ahead of names that start with a letter.
+            // All Mobile codes from 36601 to 36633 store the name with a leading U+00A0, which
+            // the lookup trims off.
             if (zip == "36601") { salida[0] = "\u00A0Mobile"; salida[1] = "AL"; }
             if (zip == "36602") { salida[0] = "\u00A0Mobile"; salida[1] = "AL"; }
             if (zip == "36603") { salida[0] = "\u00A0Mobile"; salida[1] = "AL"; }

@@ -44,10 +44,8 @@ namespace syveza
             }
             if (zip == "44137")
             {
-                // This name begins with a non-breaking space (U+00A0), so it does not compare
-                // equal to the plain name. String.Trim() removes that space in .NET Framework 4.5,
-                // but trimming only ASCII spaces would not. Many entries below starting with M, N
-                // or O carry the same leading character.
+                // This name begins with a non-breaking space (U+00A0), which the lookup trims
+                // off. Many entries below starting with M, N or O carry the same leading character.
                 salida[0] = "\u00A0Maple Heights";
                 salida[1] = "OH";
             }

@@ -77,9 +77,8 @@ namespace syveza
             if (zip == "67650")
             {
                 // Many town names in this table begin with a non-breaking space (U+00A0) instead
-                // of starting directly with the letter. String.Trim() removes U+00A0, so a caller
-                // that trims the result gets "Morland". Plain equality against "Morland" without
-                // trimming fails, and the string's length is one more than the visible name.
+                // of starting directly with the letter; the lookup trims it off, so the caller
+                // gets "Morland".
                 salida[0] = "\u00A0Morland";
                 salida[1] = "KS";
             }

@@ -28,7 +28,8 @@ namespace syveza
 
         /// <summary>
         /// Town and state of a ZIP code as {town, state}; {"", ""} when it is not listed. Spaces
-        /// and a ZIP+4 suffix are cut off before the lookup.
+        /// and a ZIP+4 suffix are cut off before the lookup; the town comes back without the
+        /// non-breaking spaces that some table entries carry.
         /// </summary>
         public string[] metodo_que_traepuebloyestadoporzip(string zip)
         {
@@ -44,6 +45,7 @@ namespace syveza
             salida = ajudante4(zip, salida);
             salida = ajudante4a(zip, salida);
             salida = ajudante6a(zip, salida);
+            salida[0] = salida[0].Trim('\u00A0');
             return salida;
         }
 

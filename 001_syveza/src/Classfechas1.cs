@@ -1174,6 +1174,10 @@ namespace syveza
                     {
                         Enfalse = true;
                     }
+                    else if (this.tranformacadeainte(fechacumplida[2]) < this.tranformacadeainte(fechavence[2]))
+                    {
+                        Enfalse = false;
+                    }
                     else if (menor)
                     {
                         Enfalse = true;

@@ -314,8 +314,8 @@ namespace fenroria
 
         /// <summary>
         /// Maps a tax-agency rejection code to a Spanish explanation, stores it in mensage1 and
-        /// returns it. Matching is exact and case-sensitive. An unrecognized code leaves mensage1
-        /// as it was, so the text from the previous call is returned. The return type is object,
+        /// returns it. Matching is exact and case-sensitive. An unrecognized code gets an empty
+        /// explanation, not the previous call's. The return type is object,
         /// but the value is always the mensage1 string.
         /// </summary>
         public static object codigoerr1(string number)
@@ -326,6 +326,7 @@ namespace fenroria
                 // Clears mensage4 on every call, so after any lookup it is never the "0" that the
                 // static constructor set.
                 ModuleEF.mensage4 = "";
+                ModuleEF.mensage1 = "";
                 string text = number;
                 string text2 = text;
                 // The third argument false selects a binary, case-sensitive comparison. For
